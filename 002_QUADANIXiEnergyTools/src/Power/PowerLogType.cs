@@ -1,0 +1,11 @@
+namespace QUADANIX.iEnergyTools.Power
+{
+    /// <summary>
+    /// Selects which PowerData total a logged reading is added to.
+    /// </summary>
+    public enum PowerLogType
+    {
+        Energy,
+        Price
+    }
+}
