@@ -35,7 +35,7 @@ namespace QUADANIX.iPowerTools.Extensions
         /// Unlike ToStringWithFormat, Hour here includes the date; "/" is the culture date
         /// separator when used as a format string.
         /// </summary>
-        public static string GetDateTimeFormat(Common.Frequency frequency)
+        public static string GetDateTimeFormat(this Common.Frequency frequency)
         {
             switch (frequency)
             {

@@ -8,7 +8,7 @@ namespace QUADANIX.iPowerTools.Extensions
         /// Start of the period containing dateTime; unlike TimeExtension, this works on the
         /// supplied time rather than now.
         /// </summary>
-        public static DateTime GetStartTime(Common.Frequency frequency, DateTime dateTime)
+        public static DateTime GetStartTime(this Common.Frequency frequency, DateTime dateTime)
         {
             switch (frequency)
             {
@@ -29,7 +29,7 @@ namespace QUADANIX.iPowerTools.Extensions
             }
         }
 
-        public static DateTime GetEndTime(Common.Frequency frequency, DateTime dateTime)
+        public static DateTime GetEndTime(this Common.Frequency frequency, DateTime dateTime)
         {
             switch (frequency)
             {

@@ -8,7 +8,7 @@ namespace QUADANIX.iPowerTools.Extensions
         /// Tariff band for a moment: before 04:00 or from 22:00 is Low on every day, including
         /// Sunday.
         /// </summary>
-        public static Common.TimeLevel GetTimeLevel(DateTime dateTime)
+        public static Common.TimeLevel GetTimeLevel(this DateTime dateTime)
         {
             DayOfWeek week = dateTime.DayOfWeek;
             var date = dateTime.Date;
