@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -10,7 +11,7 @@ namespace QUADANIX.iEnergyTools.License
     /// </summary>
     public static class LicenseHelper
     {
-        const string REQUEST_URI = "http://203.0.113.10/license/api/license?serialkey={0}&product={1}&computerid={2}";
+        static readonly string REQUEST_URI = "http://" + (ConfigurationManager.AppSettings["LicenseServer"] ?? "localhost") + "/license/api/license?serialkey={0}&product={1}&computerid={2}";
         const string LICENSE_FOLDER_PATH = @"C:\Program Files\CalreZa\QUADANIX\License";
 
         /// <summary>

@@ -1,5 +1,6 @@
 using QUADANIX.iEnergyTools.Core.Database;
 using MySql.Data.MySqlClient;
+using IDataAccess = QUADANIX.iPowerTools.Database.IDataAccess;
 using System;
 
 namespace QUADANIX.iEnergyTools.Parameter

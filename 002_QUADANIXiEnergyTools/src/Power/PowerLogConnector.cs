@@ -3,6 +3,7 @@ using System.Globalization;
 
 using QUADANIX.iEnergyTools.Core.Database;
 using MySql.Data.MySqlClient;
+using IDataAccess = QUADANIX.iPowerTools.Database.IDataAccess;
 
 namespace QUADANIX.iEnergyTools.Power
 {

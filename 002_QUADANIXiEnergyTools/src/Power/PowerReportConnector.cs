@@ -4,6 +4,7 @@ using System.Linq;
 
 using QUADANIX.iEnergyTools.Core.Database;
 using MySql.Data.MySqlClient;
+using IDataAccess = QUADANIX.iPowerTools.Database.IDataAccess;
 
 namespace QUADANIX.iEnergyTools.Power
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 using QUADANIX.iEnergyTools.Core;
 using QUADANIX.ToolExtensions.Converter;
+using QUADANIX.iPowerTools.Common;
 
 namespace QUADANIX.iEnergyTools.Power
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using MySql.Data.MySqlClient;
+using IDataAccess = QUADANIX.iPowerTools.Database.IDataAccess;
 
 namespace QUADANIX.iEnergyTools.Core.Database
 {

@@ -1,6 +1,3 @@
-using QUADANIX.iEnergyTools.Power.Database;
-
-
 namespace QUADANIX.iEnergyTools.Power.Reporter
 {
     public class DeviceData

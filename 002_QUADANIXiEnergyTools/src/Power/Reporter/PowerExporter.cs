@@ -1,5 +1,3 @@
-using QUADANIX.iEnergyTools.Power.Setting;
-
 using Microsoft.Office.Interop.Excel;
 
 using MySql.Data.MySqlClient;

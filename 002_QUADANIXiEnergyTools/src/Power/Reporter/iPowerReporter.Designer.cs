@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using QUADANIX.iEnergyTools.Core;
-using QUADANIX.iEnergyTools.Core.Database.SQL;
 using QUADANIX.iEnergyTools.License;
 using QUADANIX.ToolExtensions;
 using QUADANIX.ToolExtensions.Control;

@@ -1,7 +1,5 @@
 using QUADANIX.iEnergyTools.Core;
 using QUADANIX.iEnergyTools.Core.Database;
-using QUADANIX.iEnergyTools.Core.Database.Enumerations;
-using QUADANIX.iEnergyTools.Core.Database.SQL;
 using QUADANIX.iEnergyTools.License;
 using QUADANIX.ToolExtensions;
 using QUADANIX.ToolExtensions.Control;
