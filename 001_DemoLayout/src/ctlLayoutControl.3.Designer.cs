@@ -1019,7 +1019,7 @@ namespace Demo.Layout
             // Solar_Inv1_Energy_Logger_Day
             // 
             this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.DatabaseName = "solar2";
-            this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.Password = "<db-password>";
+            this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.Password = "YOUR_DB_PASSWORD";
             this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.ServerName = "localhost";
             this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.UserID = "root";
@@ -1035,7 +1035,7 @@ namespace Demo.Layout
             // Solar_Inv2_Energy_Logger_Day
             // 
             this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.DatabaseName = "solar2";
-            this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.Password = "<db-password>";
+            this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.Password = "YOUR_DB_PASSWORD";
             this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.ServerName = "localhost";
             this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.UserID = "root";
@@ -1051,7 +1051,7 @@ namespace Demo.Layout
             // Grid_Energy_Logger_Day
             // 
             this.Grid_Energy_Logger_Day.DatabaseLog.DatabaseName = "solar2";
-            this.Grid_Energy_Logger_Day.DatabaseLog.Password = "<db-password>";
+            this.Grid_Energy_Logger_Day.DatabaseLog.Password = "YOUR_DB_PASSWORD";
             this.Grid_Energy_Logger_Day.DatabaseLog.ServerName = "localhost";
             this.Grid_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Grid_Energy_Logger_Day.DatabaseLog.UserID = "root";
@@ -1067,7 +1067,7 @@ namespace Demo.Layout
             // UseGrid_Energy_Logger_Day
             // 
             this.UseGrid_Energy_Logger_Day.DatabaseLog.DatabaseName = "solar2";
-            this.UseGrid_Energy_Logger_Day.DatabaseLog.Password = "<db-password>";
+            this.UseGrid_Energy_Logger_Day.DatabaseLog.Password = "YOUR_DB_PASSWORD";
             this.UseGrid_Energy_Logger_Day.DatabaseLog.ServerName = "localhost";
             this.UseGrid_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.UseGrid_Energy_Logger_Day.DatabaseLog.UserID = "root";
@@ -1083,7 +1083,7 @@ namespace Demo.Layout
             // Fac_Energy_Logger_Day
             // 
             this.Fac_Energy_Logger_Day.DatabaseLog.DatabaseName = "solar2";
-            this.Fac_Energy_Logger_Day.DatabaseLog.Password = "<db-password>";
+            this.Fac_Energy_Logger_Day.DatabaseLog.Password = "YOUR_DB_PASSWORD";
             this.Fac_Energy_Logger_Day.DatabaseLog.ServerName = "localhost";
             this.Fac_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Fac_Energy_Logger_Day.DatabaseLog.UserID = "root";
@@ -1099,7 +1099,7 @@ namespace Demo.Layout
             // Solar_Inv1_Energy_Logger_Month
             // 
             this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.DatabaseName = "solar2";
-            this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.Password = "<db-password>";
+            this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.Password = "YOUR_DB_PASSWORD";
             this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.ServerName = "localhost";
             this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.TableName = "power_log_month";
             this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.UserID = "root";
@@ -1115,7 +1115,7 @@ namespace Demo.Layout
             // Solar_Inv2_Energy_Logger_Month
             // 
             this.Solar_Inv2_Energy_Logger_Month.DatabaseLog.DatabaseName = "solar2";
-            this.Solar_Inv2_Energy_Logger_Month.DatabaseLog.Password = "<db-password>";
+            this.Solar_Inv2_Energy_Logger_Month.DatabaseLog.Password = "YOUR_DB_PASSWORD";
             this.Solar_Inv2_Energy_Logger_Month.DatabaseLog.ServerName = "localhost";
             this.Solar_Inv2_Energy_Logger_Month.DatabaseLog.TableName = "power_log_month";
         }
