@@ -57,8 +57,8 @@ namespace Demo.Layout
             chartArea17.Name = "ChartArea1";
             this.iChart5.ChartAreas.Add(chartArea17);
             this.iChart5.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
-            iChart5.Collection = "|GridEnergy.Ener_3Wago&3&Blue&Blue&1|GridEnergy.Ener_2Wago&2&Blue&Red&1|GridEnergy.Ener_LMonth&1&Blue&" +
-                "Blue&1|GridEnergy.Ener_TMonth&Current&Orange&Orange&1";
+            iChart5.Collection = "|GridEnergy.Ener_3Wago&3&Blue&Blue&1|GridEnergy.Ener_2Wago&2&Blue&Red&1|GridEnergy.Ener_LWeek&1&Blue&" +
+                "Blue&1|GridEnergy.Ener_Week&Current&Orange&Orange&1";
             iChart5.Driver = this.iDriver1;
             iChart5.LabelSettings.BackColor = System.Drawing.Color.White;
             iChart5.LabelSettings.BorderColor = System.Drawing.Color.Green;

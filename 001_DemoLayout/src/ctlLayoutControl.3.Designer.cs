@@ -1024,7 +1024,7 @@ namespace Demo.Layout
             this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Solar_Inv1_Energy_Logger_Day.DatabaseLog.UserID = "root";
             this.Solar_Inv1_Energy_Logger_Day.DecimalPlaces = 2;
-            this.Solar_Inv1_Energy_Logger_Day.Direction = ((QUADANIX.iEnergyTools.Power.Direction)((QUADANIX.iEnergyTools.Power.Direction.SELECTOR | QUADANIX.iEnergyTools.Power.Direction.DEFAULT)));
+            this.Solar_Inv1_Energy_Logger_Day.Direction = QUADANIX.iEnergyTools.Power.Direction.Import;
             this.Solar_Inv1_Energy_Logger_Day.Driver = this.iDriver1;
             this.Solar_Inv1_Energy_Logger_Day.GroupName = "Solar";
             this.Solar_Inv1_Energy_Logger_Day.LogOnlyReset = true;
@@ -1040,7 +1040,7 @@ namespace Demo.Layout
             this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Solar_Inv2_Energy_Logger_Day.DatabaseLog.UserID = "root";
             this.Solar_Inv2_Energy_Logger_Day.DecimalPlaces = 2;
-            this.Solar_Inv2_Energy_Logger_Day.Direction = ((QUADANIX.iEnergyTools.Power.Direction)((QUADANIX.iEnergyTools.Power.Direction.SELECTOR | QUADANIX.iEnergyTools.Power.Direction.DEFAULT)));
+            this.Solar_Inv2_Energy_Logger_Day.Direction = QUADANIX.iEnergyTools.Power.Direction.Import;
             this.Solar_Inv2_Energy_Logger_Day.Driver = this.iDriver1;
             this.Solar_Inv2_Energy_Logger_Day.GroupName = "Solar";
             this.Solar_Inv2_Energy_Logger_Day.LogOnlyReset = true;
@@ -1056,7 +1056,7 @@ namespace Demo.Layout
             this.Grid_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Grid_Energy_Logger_Day.DatabaseLog.UserID = "root";
             this.Grid_Energy_Logger_Day.DecimalPlaces = 2;
-            this.Grid_Energy_Logger_Day.Direction = ((QUADANIX.iEnergyTools.Power.Direction)((QUADANIX.iEnergyTools.Power.Direction.POSITIVE | QUADANIX.iEnergyTools.Power.Direction.DEFAULT)));
+            this.Grid_Energy_Logger_Day.Direction = QUADANIX.iEnergyTools.Power.Direction.Export;
             this.Grid_Energy_Logger_Day.Driver = this.iDriver1;
             this.Grid_Energy_Logger_Day.GroupName = "Grid";
             this.Grid_Energy_Logger_Day.LogOnlyReset = true;
@@ -1072,7 +1072,7 @@ namespace Demo.Layout
             this.UseGrid_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.UseGrid_Energy_Logger_Day.DatabaseLog.UserID = "root";
             this.UseGrid_Energy_Logger_Day.DecimalPlaces = 2;
-            this.UseGrid_Energy_Logger_Day.Direction = ((QUADANIX.iEnergyTools.Power.Direction)((QUADANIX.iEnergyTools.Power.Direction.SELECTOR | QUADANIX.iEnergyTools.Power.Direction.DEFAULT)));
+            this.UseGrid_Energy_Logger_Day.Direction = QUADANIX.iEnergyTools.Power.Direction.Import;
             this.UseGrid_Energy_Logger_Day.Driver = this.iDriver1;
             this.UseGrid_Energy_Logger_Day.GroupName = "Use Grid";
             this.UseGrid_Energy_Logger_Day.LogOnlyReset = true;
@@ -1088,7 +1088,7 @@ namespace Demo.Layout
             this.Fac_Energy_Logger_Day.DatabaseLog.TableName = "power_log_day";
             this.Fac_Energy_Logger_Day.DatabaseLog.UserID = "root";
             this.Fac_Energy_Logger_Day.DecimalPlaces = 2;
-            this.Fac_Energy_Logger_Day.Direction = ((QUADANIX.iEnergyTools.Power.Direction)((QUADANIX.iEnergyTools.Power.Direction.POSITIVE | QUADANIX.iEnergyTools.Power.Direction.DEFAULT)));
+            this.Fac_Energy_Logger_Day.Direction = QUADANIX.iEnergyTools.Power.Direction.Export;
             this.Fac_Energy_Logger_Day.Driver = this.iDriver1;
             this.Fac_Energy_Logger_Day.GroupName = "Factory";
             this.Fac_Energy_Logger_Day.LogOnlyReset = true;
@@ -1104,7 +1104,7 @@ namespace Demo.Layout
             this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.TableName = "power_log_month";
             this.Solar_Inv1_Energy_Logger_Month.DatabaseLog.UserID = "root";
             this.Solar_Inv1_Energy_Logger_Month.DecimalPlaces = 2;
-            this.Solar_Inv1_Energy_Logger_Month.Direction = ((QUADANIX.iEnergyTools.Power.Direction)((QUADANIX.iEnergyTools.Power.Direction.SELECTOR | QUADANIX.iEnergyTools.Power.Direction.DEFAULT)));
+            this.Solar_Inv1_Energy_Logger_Month.Direction = QUADANIX.iEnergyTools.Power.Direction.Import;
             this.Solar_Inv1_Energy_Logger_Month.Driver = this.iDriver1;
             this.Solar_Inv1_Energy_Logger_Month.GroupName = "Solar";
             this.Solar_Inv1_Energy_Logger_Month.LogOnlyReset = true;

@@ -2,6 +2,24 @@ namespace Demo.Layout
 {
     public partial class ctlLayoutControl : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -624,7 +642,7 @@ namespace Demo.Layout
             this.iChart9.ChartAreas.Add(chartArea3);
             this.iChart9.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
             this.iChart9.Collection = "|UseGridEnergy.Ener_3Wago&3&Blue&Blue&1|UseGridEnergy.Ener_2Wago&2&Blue&Blue&1|Use" +
-    "GridMoney.Money_LWeek&1&Blue&Blue&1|UseGridMoney.Money_TWeek&Current&Orange&Ora" +
+    "GridEnergy.Ener_LWeek&1&Blue&Blue&1|UseGridEnergy.Ener_Week&Current&Orange&Ora" +
     "nge&1";
             this.iChart9.Driver = this.iDriver1;
             this.iChart9.LabelSettings.BackColor = System.Drawing.Color.White;
@@ -945,5 +963,242 @@ namespace Demo.Layout
         }
 
         #endregion
+
+        private System.Windows.Forms.Panel panel6;
+        private QUADANIX.iLEANTools.Chart.iChart iChart3;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.TabControl tabControl5;
+        private System.Windows.Forms.TabPage tabPage29;
+        private QUADANIX.iLEANTools.Chart.iChart iChart32;
+        private QUADANIX.iDriver iDriver1;
+        private System.Windows.Forms.TabPage tabPage12;
+        private QUADANIX.iLEANTools.Chart.iChart iChart9;
+        private System.Windows.Forms.TabPage Month;
+        private QUADANIX.iLEANTools.Chart.iChart iChart14;
+        private System.Windows.Forms.TabPage tabPage13;
+        private QUADANIX.iLEANTools.Chart.iChart iChart15;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.TabControl tabControl3;
+        private System.Windows.Forms.TabPage tabPage28;
+        private QUADANIX.iLEANTools.Chart.iChart iChart31;
+        private System.Windows.Forms.TabPage tabPage6;
+        private QUADANIX.iLEANTools.Chart.iChart iChart5;
+        private System.Windows.Forms.TabPage tabPage7;
+        private QUADANIX.iLEANTools.Chart.iChart iChart10;
+        private System.Windows.Forms.TabPage tabPage8;
+        private QUADANIX.iLEANTools.Chart.iChart iChart11;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.TabControl tabControl4;
+        private System.Windows.Forms.TabPage tabPage30;
+        private QUADANIX.iLEANTools.Chart.iChart iChart33;
+        private System.Windows.Forms.TabPage tabPage9;
+        private QUADANIX.iLEANTools.Chart.iChart iChart6;
+        private System.Windows.Forms.TabPage tabPage10;
+        private QUADANIX.iLEANTools.Chart.iChart iChart12;
+        private System.Windows.Forms.TabPage tabPage11;
+        private QUADANIX.iLEANTools.Chart.iChart iChart13;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.TabControl tabControl2;
+        private System.Windows.Forms.TabPage tabPage27;
+        private QUADANIX.iLEANTools.Chart.iChart iChart30;
+        private System.Windows.Forms.TabPage tabPage3;
+        private QUADANIX.iLEANTools.Chart.iChart iChart4;
+        private System.Windows.Forms.TabPage tabPage4;
+        private QUADANIX.iLEANTools.Chart.iChart iChart8;
+        private System.Windows.Forms.TabPage tabPage5;
+        private QUADANIX.iLEANTools.Chart.iChart iChart7;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Panel panel1;
+        private QUADANIX.iWinTools.Data.iLabel iLabel1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Label label8;
+        private QUADANIX.iWinTools.Data.iLabel iLabel5;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Label label2;
+        private QUADANIX.iWinTools.Data.iLabel iLabel2;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Label label5;
+        private QUADANIX.iWinTools.Data.iLabel iLabel4;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Label label7;
+        private QUADANIX.iLEANTools.Chart.iChart iChart29;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.Panel panel11;
+        private QUADANIX.iGaugeTool.iGauge180 iGauge1802;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Panel panel12;
+        private QUADANIX.iGaugeTool.iGauge180 iGauge1803;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Panel panel10;
+        private QUADANIX.iGaugeTool.iGauge180 iGauge1801;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Panel panel8;
+        private QUADANIX.iLEANTools.Chart.iChart iChart28;
+        private System.Windows.Forms.Label label12;
+        private QUADANIX.iLEANTools.Chart.iChart iChart1;
+        private System.Windows.Forms.Panel panel7;
+        private QUADANIX.iGaugeTool.iPieChart iPieChart1;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Label label10;
+        private QUADANIX.iLEANTools.Chart.iChart iChart2;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage35;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label17;
+        private QUADANIX.iWinTools.Trend.iRealtimeTrend iRealtimeTrend4;
+        private QUADANIX.iWinTools.Trend.iRealtimeTrend iRealtimeTrend5;
+        private QUADANIX.iWinTools.Trend.iRealtimeTrend iRealtimeTrend6;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label9;
+        private QUADANIX.iWinTools.Trend.iRealtimeTrend iRealtimeTrend3;
+        private QUADANIX.iWinTools.Trend.iRealtimeTrend iRealtimeTrend2;
+        private QUADANIX.iWinTools.Trend.iRealtimeTrend iRealtimeTrend1;
+        private System.Windows.Forms.TabPage tabPage14;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.TabControl tabControl6;
+        private System.Windows.Forms.TabPage tabPage32;
+        private QUADANIX.iLEANTools.Chart.iChart iChart35;
+        private System.Windows.Forms.TabPage tabPage15;
+        private QUADANIX.iLEANTools.Chart.iChart iChart16;
+        private System.Windows.Forms.TabPage tabPage16;
+        private QUADANIX.iLEANTools.Chart.iChart iChart17;
+        private System.Windows.Forms.TabPage tabPage17;
+        private QUADANIX.iLEANTools.Chart.iChart iChart18;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.TabControl tabControl9;
+        private System.Windows.Forms.TabPage tabPage34;
+        private QUADANIX.iLEANTools.Chart.iChart iChart37;
+        private System.Windows.Forms.TabPage tabPage24;
+        private QUADANIX.iLEANTools.Chart.iChart iChart25;
+        private System.Windows.Forms.TabPage tabPage25;
+        private QUADANIX.iLEANTools.Chart.iChart iChart26;
+        private System.Windows.Forms.TabPage tabPage26;
+        private QUADANIX.iLEANTools.Chart.iChart iChart27;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.TabControl tabControl8;
+        private System.Windows.Forms.TabPage tabPage33;
+        private QUADANIX.iLEANTools.Chart.iChart iChart36;
+        private System.Windows.Forms.TabPage tabPage21;
+        private QUADANIX.iLEANTools.Chart.iChart iChart22;
+        private System.Windows.Forms.TabPage tabPage22;
+        private QUADANIX.iLEANTools.Chart.iChart iChart23;
+        private System.Windows.Forms.TabPage tabPage23;
+        private QUADANIX.iLEANTools.Chart.iChart iChart24;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.TabControl tabControl7;
+        private System.Windows.Forms.TabPage tabPage31;
+        private QUADANIX.iLEANTools.Chart.iChart iChart34;
+        private System.Windows.Forms.TabPage tabPage18;
+        private QUADANIX.iLEANTools.Chart.iChart iChart19;
+        private System.Windows.Forms.TabPage tabPage19;
+        private QUADANIX.iLEANTools.Chart.iChart iChart20;
+        private System.Windows.Forms.TabPage tabPage20;
+        private QUADANIX.iLEANTools.Chart.iChart iChart21;
+        private System.Windows.Forms.Label label4;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_Tmonth;
+        private QUADANIX.iLEANTools.Calculators.iAdder iAdder2;
+        private QUADANIX.iLEANTools.Calculators.iRounders iRounders1;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_DC_Hour;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_DC_Day;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_DC_Week;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_DC_Month;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_DC_Year;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Fac_Day;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Fac_Month;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Fac_Year;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Grid_Day;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Grid_Month;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Grid_Year;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Use_Day;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Use_Week;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Grid_Week;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Use_Month;
+        private QUADANIX.iEnergyTools.Energy.Calculator.iEnergyCalculator Energy_Use_Year;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Fac_Day;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Fac_Week;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Fac_Month;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Fac_Year;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Grid_day;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Grid_Week;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Grid_Month;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Grid_Year;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Use_Day;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Use_Week;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Use_Month;
+        private QUADANIX.iEnergyTools.Price.ThreeRate.Calculator.iThreeRatePriceCalculator Price_Use_Year;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_Lmonth;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_2Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_3Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_4Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_5Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_6Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_7Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_8Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_9Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_10Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_11Mago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_Today;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_Yesterday;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_2Dago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_3Dago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_4Dago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_5Dago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_6Dago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_TWeek;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_LWeek;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_2Wago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_3Wago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_TYear;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_LYear;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_2Yago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_3Yago;
+        private QUADANIX.iLEANTools.Calculators.iAdder Profit_4Yago;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Solar_Inv1_Energy_Logger_Day;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Solar_Inv2_Energy_Logger_Day;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Grid_Energy_Logger_Day;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger UseGrid_Energy_Logger_Day;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Fac_Energy_Logger_Day;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Solar_Inv1_Energy_Logger_Month;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Solar_Inv2_Energy_Logger_Month;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Grid_Energy_Logger_Month;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger UseGrid_Energy_Logger_Month;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Fac_Energy_Logger_Month;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger UseGrid_Price_Logger_Day;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger Grid_Price_Logger_Day;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger Fac_Price_Logger_Day;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger UseGrid_Price_Logger_Month;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger Grid_Price_Logger_Month;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger Fac_Price_Logger_Month;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Solar_Inv1_Energy_Logger_Hour;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Solar_Inv2_Energy_Logger_Hour;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Grid_Energy_Logger_Hour;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger UseGrid_Energy_Logger_Hour;
+        private QUADANIX.iEnergyTools.Energy.Logger.iEnergyLogger Fac_Energy_Logger_Hour;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger Fac_Price_Logger_Hour;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger UseGrid_Price_Logger_Hour;
+        private QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger.iThreeRatePriceLogger Grid_Price_Logger_Hour;
+        private QUADANIX.iWinTools.iWebPort iWebPort1;
     }
 }

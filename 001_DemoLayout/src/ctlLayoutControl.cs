@@ -1,16 +1,9 @@
 #region
 
 using QUADANIX.iEnergyTools.Power;
-using QUADANIX.iLEANTools.iInternet;
-using QUADANIX.iDriver;
-using QUADANIX.iLEANTools.Alarm;
-using QUADANIX.iLEANTools.Generic;
-using QUADANIX.iLEANTools.Scripts;
-using QUADANIX.iTools;
-using Demo.Properties;
+using System;
 using System.Drawing;
 using System.Windows.Forms;
-using QUADANIX.iGaugeLiveChart.LiveGauge;
 
 #endregion
 
@@ -18,6 +11,19 @@ namespace Demo.Layout
 {
     public partial class ctlLayoutControl : Form
     {
+        public ctlLayoutControl()
+        {
+            InitializeComponent();
+        }
+
+        private void tabPage2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void iChart8_Click(object sender, EventArgs e)
+        {
+        }
+
         #region Other Methods
 
         /// <summary>

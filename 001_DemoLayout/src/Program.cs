@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using Demo.Layout;
+
+namespace Demo
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new ctlLayoutControl());
+        }
+    }
+}
