@@ -70,7 +70,7 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             set
             {
                 dtmToDate.Value = value.Date;
-                dtmToTime.Value = dtmToDate.Value.Date + dtmToTime.Value.TimeOfDay;
+                dtmToTime.Value = value.Date + value.TimeOfDay;
             }
         }
 
