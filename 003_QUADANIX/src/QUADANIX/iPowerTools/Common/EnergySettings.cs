@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System;
 using QUADANIX.ToolExtensions;
 using QUADANIX.ToolExtensions.Converter;
-using QUADANIX.ToolExtensions.PropertyGridUI;
+using QUADANIX.ToolExtensions.TagCollection;
 
 namespace QUADANIX.iPowerTools.Common
 {

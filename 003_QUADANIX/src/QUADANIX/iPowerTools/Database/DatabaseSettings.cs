@@ -3,7 +3,6 @@ using System.Drawing.Design;
 using System;
 using QUADANIX.ToolExtensions;
 using QUADANIX.ToolExtensions.Converter;
-using QUADANIX.ToolExtensions.PropertyGridUI;
 
 namespace QUADANIX.iPowerTools.Database
 {

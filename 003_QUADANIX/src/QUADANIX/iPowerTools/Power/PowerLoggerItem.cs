@@ -1,3 +1,5 @@
+using QUADANIX.ToolExtensions.TagCollection;
+
 namespace QUADANIX.iPowerTools.Power
 {
     /// <summary>
