@@ -14,15 +14,15 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             PowerName = powerName;
         }
 
-        public void Update(PowerLogType powerLogType, double value)
+        public void Update(PowerDataType powerLogType, double value)
         {
             // Values of any other kind are ignored, leaving both totals unchanged.
             switch (powerLogType)
             {
-                case PowerLogType.Energy:
+                case PowerDataType.Energy:
                     Energy += value;
                     break;
-                case PowerLogType.Price:
+                case PowerDataType.Price:
                     Price += value;
                     break;
             }
