@@ -103,7 +103,7 @@ namespace QUADANIX
             {
                 lines = File.ReadAllLines(FilePath);
             }
-            catch (IOException)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
                 return;
             }
