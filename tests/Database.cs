@@ -35,8 +35,6 @@ namespace Demo.Tests
             return table;
         }
 
-        public bool Exists => Convert.ToInt32(OnServer($"select count(*) from information_schema.schemata where schema_name = '{Settings.DatabaseName}'")) > 0;
-
         public void Dispose() => OnServer($"drop database if exists `{Settings.DatabaseName}`");
 
         private object OnServer(string sql)

@@ -1,6 +1,5 @@
 using System.IO;
 using QUADANIX;
-using QUADANIX.ToolExtensions.TagCollection;
 
 namespace Demo.Tests
 {
@@ -17,16 +16,5 @@ namespace Demo.Tests
         public static string Value(this iDriver driver, string tagName) => driver.GetTagByName(tagName).Value;
 
         public static void Set(this iDriver driver, string tagName, string value) => driver.GetTagByName(tagName).Write(value);
-    }
-
-    internal class FakeTag : ITag
-    {
-        public string Name => "Fake";
-
-        public string Value { get; set; }
-
-        public string Status { get; set; } = "Good";
-
-        public void Write(string value) => Value = value;
     }
 }

@@ -39,6 +39,32 @@ namespace Demo.Tests.EnergyTools
         }
 
         [Fact]
+        public void EnergyCalculatorAddsNothingForPowerAboveCapacityOrUnreadableNorForTheSegmentAfterIt()
+        {
+            var driver = TestDriver.Create("Meter.Power = 100000", "Meter.Energy = 0");
+            new iEnergyCalculator
+            {
+                Driver = driver,
+                PowerTagName = "Meter.Power",
+                CurrentEnergyTagName = "Meter.Energy",
+                PowerSettings = new PowerSettings { TimeUnit = TimeUnit.Hour, PowerUnit = PowerUnit.W, EnergyUnit = EnergyUnit.kWh, Capacity = 200000 },
+            };
+            driver.Start();
+
+            driver.Scan(Monday.AddHours(10));
+            driver.Scan(Monday.AddHours(10.5));
+            foreach (var (power, minute) in new[] { ("300000", 40), ("abc", 45), ("100000", 50) })
+            {
+                driver.Set("Meter.Power", power);
+                driver.Scan(Monday.AddHours(10).AddMinutes(minute));
+            }
+
+            Assert.Equal("50.000", driver.Value("Meter.Energy"));
+            driver.Scan(Monday.AddHours(10).AddMinutes(56));
+            Assert.Equal("60.000", driver.Value("Meter.Energy"));
+        }
+
+        [Fact]
         public void ThreeRatePriceCalculatorPricesEachStepAtItsBand()
         {
             var driver = TestDriver.Create("Meter.Power = 10000", "Meter.Money = 0", "Meter.LowPrice = 1", "Meter.MediumPrice = 2", "Meter.HighPrice = 3");

@@ -103,14 +103,20 @@ namespace Demo.Tests.EnergyTools
                 driver.Scan(Monday.AddHours(10));
                 driver.Set("Pump.Pressure", "30");
                 driver.Scan(Monday.AddHours(10.5));
+                driver.Set("Pump.Pressure", "20");
                 driver.Scan(Monday.AddHours(11.5));
+                driver.Scan(Monday.AddHours(12.5));
 
-                var rows = database.Query("select * from parameter_log order by parameter_log_type").Rows.Cast<DataRow>().Select(Row);
+                var rows = database.Query("select * from parameter_log order by start_time, parameter_log_type").Rows.Cast<DataRow>().Select(Row);
+                // the 11:00 hour bridges from the 10:30 reading, and its maximum and minimum start again
                 Assert.Equal(new[]
                 {
                     "2026-12-14 10:00:00 | 2026-12-14 10:59:59 | Pump.Pressure | Pressure | 30 | 0 | 0",
                     "2026-12-14 10:00:00 | 2026-12-14 10:59:59 | Pump.Pressure | Pressure | 20 | 0 | 1",
                     "2026-12-14 10:00:00 | 2026-12-14 10:59:59 | Pump.Pressure | Pressure | 10 | 0 | 2",
+                    "2026-12-14 11:00:00 | 2026-12-14 11:59:59 | Pump.Pressure | Pressure | 20 | 0 | 0",
+                    "2026-12-14 11:00:00 | 2026-12-14 11:59:59 | Pump.Pressure | Pressure | 25 | 0 | 1",
+                    "2026-12-14 11:00:00 | 2026-12-14 11:59:59 | Pump.Pressure | Pressure | 20 | 0 | 2",
                 }, rows);
             }
         }
@@ -145,7 +151,7 @@ namespace Demo.Tests.EnergyTools
         }
 
         [Fact]
-        public void LoggerWritesNothingWhenTheServerRefusesTheLogin()
+        public void EnergyLoggerKeepsCountingWhileTheLoginIsRefusedAndWritesOnceItIsAccepted()
         {
             using (var database = new Database("power_log_hour"))
             {
@@ -159,8 +165,12 @@ namespace Demo.Tests.EnergyTools
                 driver.Start();
                 driver.Scan(Monday.AddHours(10));
                 driver.Scan(Monday.AddHours(11.5));
+                database.Settings.Password = Database.Password;
+                driver.Scan(Monday.AddHours(12.5));
 
-                Assert.False(database.Exists);
+                // the 10:00 hour was refused; the 11:00 hour bridges 3 kW from 10:00 to 11:30
+                var row = Assert.Single(database.Query("select start_time, value from power_log_hour").Rows.Cast<DataRow>());
+                Assert.Equal("2026-12-14 11:00:00 | 4.5", Row(row));
             }
         }
     }

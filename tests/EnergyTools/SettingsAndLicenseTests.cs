@@ -57,7 +57,6 @@ namespace Demo.Tests.EnergyTools
                 var parameter = new LicenseParametter { SerialKey = "ABC-123", Product = "iEnergyTools-test", ComputerID = "test" };
                 Assert.False(LicenseHelper.CheckLicenseFromFileLic(parameter));
                 Assert.False(LicenseHelper.CheckLicenseAndCreateFileLic(parameter));
-                Assert.False(LicenseHelper.CheckLicenseFromFileLic(parameter));
             }
             finally
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using QUADANIX.iPowerTools.Common.Element;
@@ -27,17 +28,22 @@ namespace Demo.Tests.PowerTools
                 var driver = TestDriver.Create("Meter.Power = 1500");
                 driver.Start();
                 var start = DateTime.Now.AddSeconds(-1);
+                var connector = new PowerPointConnector(Settings(database, "power_log"));
+                var points = new List<PowerPoint>();
                 try
                 {
                     new ActionPowerLogger(settings).StartLog(200, new[] { new PowerLoggerItem { PowerTag = driver.GetTagByName("Meter.Power"), Alias = "Meter" } }.ToList());
-                    Thread.Sleep(2500);
+                    // waits for the logger's timer until two readings are in the table; a slow machine only takes longer
+                    for (var until = DateTime.Now.AddSeconds(60); points.Count < 2 && DateTime.Now < until; Thread.Sleep(200))
+                    {
+                        points = connector.GetPowerPoints(new DataSearch { FromDateTime = start, ToDateTime = DateTime.Now.AddSeconds(1), Name = " Meter " }).ToList();
+                    }
                 }
                 finally
                 {
                     settings.ServerName = "no-server"; // the logger's timer goes on; from now on it reaches no server
                 }
 
-                var points = new PowerPointConnector(Settings(database, "power_log")).GetPowerPoints(new DataSearch { FromDateTime = start, ToDateTime = DateTime.Now.AddSeconds(1), Name = " Meter " }).ToList();
                 Assert.True(points.Count >= 2, $"{points.Count} readings");
                 Assert.All(points, x => Assert.Equal("Meter", x.Name));
                 Assert.Equal(1500, points.Last().Value);

@@ -1,11 +1,11 @@
 namespace QUADANIX.iEnergyTools.Power
 {
     /// <summary>
-    /// Kind of a logged value; reports match the names as text.
+    /// Selects which PowerData total a logged reading is added to.
     /// </summary>
-    public enum PowerDataType
+    public enum PowerLogType
     {
-        Energy = 0,
-        Price = 1
+        Energy,
+        Price
     }
 }
