@@ -41,12 +41,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             base.OnPaint(e);
             var g = e.Graphics;
             var plot = new Rectangle(50, 10, Width - 60, Height - 40);
-            foreach (var title in Titles.Where(x => !string.IsNullOrEmpty(x.Text)))
-            {
-                TextRenderer.DrawText(g, title.Text, title.Font ?? Font, new Rectangle(0, plot.Top, Width, 25), title.ForeColor, TextFormatFlags.HorizontalCenter);
-                plot = Rectangle.FromLTRB(plot.Left, plot.Top + 25, plot.Right, plot.Bottom);
-            }
-
             if (Legends.Count > 0 && Series.Count > 1)
             {
                 int x = plot.Left;
@@ -191,8 +185,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class LabelStyle
     {
         public Font Font { get; set; }
-
-        public string Format { get; set; }
     }
 
     public class Grid
@@ -242,7 +234,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             var point = new DataPoint { YValues = yValue.Select(Convert.ToDouble).ToArray() };
             if (xValue is string label) point.AxisLabel = label;
-            else point.XValue = Convert.ToDouble(xValue);
             Add(point);
             return Count - 1;
         }
@@ -250,8 +241,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPoint
     {
-        public double XValue { get; set; }
-
         public double[] YValues { get; set; } = { 0 };
 
         public string AxisLabel { get; set; }
@@ -269,8 +258,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Title : ChartNamedElement
     {
-        public string Text { get; set; }
-
         public Font Font { get; set; }
 
         public Color BackColor { get; set; }
@@ -300,13 +287,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public enum ChartValueType { Auto, Double, DateTime }
 
-    public enum AxisEnabled { Auto, True, False }
+    public enum AxisEnabled { Auto, False }
 
     public enum DateTimeIntervalType { Auto }
 
     public enum ChartDashStyle { NotSet, Dash, Solid }
 
-    public enum Docking { Top, Right, Bottom, Left }
+    public enum Docking { Top }
 
     public enum MarkerStyle { None, Circle }
 

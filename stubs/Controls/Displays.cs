@@ -1,5 +1,6 @@
 // Stand-ins for the vendor display controls the dashboard places (not available here): small working
-// replacements that show their driver's tag values, read every second.
+// replacements that show their driver's tag values, read every second. It also holds the stand-in of
+// the web publishing server iWebPort, a plain one that opens nothing.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -91,8 +92,6 @@ namespace QUADANIX.iGaugeTool
 
         public string Unit { get; set; }
 
-        public Color DialColor { get; set; } = Color.SeaGreen;
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -101,7 +100,7 @@ namespace QUADANIX.iGaugeTool
             var dial = new Rectangle((Width - size) / 2, 5, size, size);
             float sweep = (float)(Math.Max(0, Math.Min(value, Maximum)) / Maximum * 180);
             using (var back = new Pen(Color.Gainsboro, size / 8))
-            using (var front = new Pen(DialColor, size / 8))
+            using (var front = new Pen(Color.SeaGreen, size / 8))
             {
                 e.Graphics.DrawArc(back, Rectangle.Inflate(dial, -size / 16, -size / 16), 180, 180);
                 e.Graphics.DrawArc(front, Rectangle.Inflate(dial, -size / 16, -size / 16), 180, sweep);

@@ -33,7 +33,6 @@ namespace QUADANIX.iLEANTools.Chart
         private void RefreshValues()
         {
             if (Driver == null) return;
-            if (Series.Count == 0) Series.Add(new Series { IsValueShownAsLabel = LabelSettings.IsValueShown });
             var series = Series[0];
             series.ChartType = ChartType;
             series.Points.Clear();

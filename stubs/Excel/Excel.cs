@@ -108,16 +108,6 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>A scalar fills every cell; an object[,] fills the cells from the top-left one.</summary>
         public object Value2
         {
-            get
-            {
-                var area = areas[0];
-                if (area[0] == area[2] && area[1] == area[3]) return Get(area[0], area[1]);
-                var values = new object[area[2] - area[0] + 1, area[3] - area[1] + 1];
-                for (int r = 0; r < values.GetLength(0); r++)
-                    for (int c = 0; c < values.GetLength(1); c++)
-                        values[r, c] = Get(area[0] + r, area[1] + c);
-                return values;
-            }
             set
             {
                 foreach (var area in areas)
@@ -139,11 +129,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public object Formula
         {
-            get => Value2;
             set => Value2 = value;
         }
-
-        public object NumberFormat { get; set; }
 
         public Borders Borders { get; } = new Borders();
 
@@ -158,8 +145,6 @@ namespace Microsoft.Office.Interop.Excel
         public object Merge(object Across = null) => null;
 
         public object AutoFit() => null;
-
-        private object Get(int row, int column) => sheet.Cells.TryGetValue(Tuple.Create(row, column), out var value) ? value : null;
 
         internal static string Address(int row, int column)
         {
@@ -216,13 +201,13 @@ namespace Microsoft.Office.Interop.Excel
     {
         private readonly Dictionary<object, Series> series = new Dictionary<object, Series>();
 
-        public Range Source { get; private set; }
-
         public XlChartType ChartType { get; set; }
 
         public bool HasTitle { get; set; }
 
-        public void SetSourceData(Range Source, object PlotBy = null) => this.Source = Source;
+        public void SetSourceData(Range Source, object PlotBy = null)
+        {
+        }
 
         public object SeriesCollection(object Index) => series.TryGetValue(Index, out var item) ? item : series[Index] = new Series();
 
