@@ -3,7 +3,7 @@ namespace QUADANIX.iEnergyTools.Power
     /// <summary>
     /// Selects which PowerData total a logged reading is added to.
     /// </summary>
-    public enum PowerLogType
+    public enum PowerDataType
     {
         Energy,
         Price

@@ -17,7 +17,7 @@ namespace QUADANIX.iEnergyTools.Energy.Calculator
             ClientSize = new System.Drawing.Size(420, 300);
             StartPosition = FormStartPosition.CenterParent;
             var lblTagNames = new Label { Text = "Tag names, newest period first:", Dock = DockStyle.Top, Height = 24 };
-            txtTagNames = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
+            txtTagNames = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
             var btnOK = new Button { Text = "OK", DialogResult = DialogResult.OK };
             var btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
             var pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
