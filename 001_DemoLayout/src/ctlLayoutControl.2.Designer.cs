@@ -652,8 +652,8 @@ namespace Demo.Layout
             chartArea25.Name = "ChartArea1";
             this.iChart4.ChartAreas.Add(chartArea25);
             this.iChart4.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
-            iChart4.Collection = "|FactoryEnergy.Ener_3Wago&3&Blue&Blue&1|FactoryEnergy.Ener_2Wago&2&Blue&Blue&1|GridEnergy.Ener_LWeek" +
-                "&1&Blue&Blue&1|GridEnergy.Ener_Week&Current&Orange&Orange&1";
+            iChart4.Collection = "|FactoryEnergy.Ener_3Wago&3&Blue&Blue&1|FactoryEnergy.Ener_2Wago&2&Blue&Blue&1|FactoryEnergy.Ener_LWeek" +
+                "&1&Blue&Blue&1|FactoryEnergy.Ener_Week&Current&Orange&Orange&1";
             iChart4.Driver = this.iDriver1;
             iChart4.LabelSettings.BackColor = System.Drawing.Color.White;
             iChart4.LabelSettings.BorderColor = System.Drawing.Color.Green;

@@ -645,8 +645,8 @@ namespace Demo.Layout
             this.Energy_Use_Year.CurrentEnergyTagName = "UseGridEnergy.Ener_TYear";
             this.Energy_Use_Year.DecimalPlaces = 2;
             this.Energy_Use_Year.Driver = this.iDriver1;
-            this.Energy_Use_Year.LastEnergyTagNameCollection = "|UseGridEnergy.Ener_TYear|UseGridEnergy.Ener_LYear|UseGridEnergy.Ener_2Yago|Us" +
-                "eGridEnergy.Ener_3Yago|UseGridEnergy.Ener_4Yago";
+            this.Energy_Use_Year.LastEnergyTagNameCollection = "|UseGridEnergy.Ener_LYear|UseGridEnergy.Ener_2Yago|UseGridEnergy.Ener_3Yago|Us" +
+                "eGridEnergy.Ener_4Yago";
             this.Energy_Use_Year.PowerSettings = ((QUADANIX.iEnergyTools.Power.PowerSettings)(resources.GetObject("Energy_Use_Year.PowerSettings")));
             this.Energy_Use_Year.PowerTagName = "UseGridPara.Power";
             // 
