@@ -37,7 +37,7 @@ namespace Demo.Tests
 
         public void Dispose() => OnServer($"drop database if exists `{Settings.DatabaseName}`");
 
-        private object OnServer(string sql)
+        public object OnServer(string sql)
         {
             using (var connection = new MySqlConnection($"Server=localhost;Uid=root;Pwd={Password}"))
             {

@@ -16,15 +16,19 @@ namespace Demo.Tests.EnergyTools
         [Fact]
         public void EnergyCalculatorIntegratesPowerAndShiftsHistoryAtRollover()
         {
-            var driver = TestDriver.Create("Meter.Power = 100000", "Meter.Energy = 0", "Meter.LastHour = 0", "Meter.Hour2ago = 0");
-            new iEnergyCalculator
+            var driver = TestDriver.Create("Meter.Power = 100000", "Meter.Energy = 0", "Meter.LastHour = 0", "Meter.Hour2ago = 0", "Meter.NoHistory = 0");
+            foreach (var (energy, history) in new[] { ("Meter.Energy", "|Meter.LastHour|Meter.Hour2ago"), ("Meter.NoHistory", "||") })
             {
-                Driver = driver,
-                PowerTagName = "Meter.Power",
-                CurrentEnergyTagName = "Meter.Energy",
-                LastEnergyTagNameCollection = "|Meter.LastHour|Meter.Hour2ago",
-                PowerSettings = new PowerSettings { TimeUnit = TimeUnit.Hour, PowerUnit = PowerUnit.W, EnergyUnit = EnergyUnit.kWh, Capacity = 200000 },
-            };
+                new iEnergyCalculator
+                {
+                    Driver = driver,
+                    PowerTagName = "Meter.Power",
+                    CurrentEnergyTagName = energy,
+                    LastEnergyTagNameCollection = history,
+                    PowerSettings = new PowerSettings { TimeUnit = TimeUnit.Hour, PowerUnit = PowerUnit.W, EnergyUnit = EnergyUnit.kWh, Capacity = 200000 },
+                };
+            }
+
             driver.Start();
 
             driver.Scan(Monday.AddHours(10));
@@ -33,6 +37,8 @@ namespace Demo.Tests.EnergyTools
 
             driver.Scan(Monday.AddHours(11.5));
             Assert.Equal(("100.000", "50.000", "0"), (driver.Value("Meter.Energy"), driver.Value("Meter.LastHour"), driver.Value("Meter.Hour2ago")));
+            // a history of blank names only keeps none, and the rollover goes on
+            Assert.Equal("100.000", driver.Value("Meter.NoHistory"));
 
             driver.Scan(Monday.AddHours(12.5));
             Assert.Equal(("100.000", "100.000", "50.000"), (driver.Value("Meter.Energy"), driver.Value("Meter.LastHour"), driver.Value("Meter.Hour2ago")));

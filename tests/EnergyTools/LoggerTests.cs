@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using QUADANIX.iEnergyTools.Core;
+using QUADANIX.iEnergyTools.Core.Database;
 using QUADANIX.iEnergyTools.Core.Extensions;
 using QUADANIX.iEnergyTools.Energy.Logger;
 using QUADANIX.iEnergyTools.Parameter.Logger;
@@ -118,6 +120,45 @@ namespace Demo.Tests.EnergyTools
                     "2026-12-14 11:00:00 | 2026-12-14 11:59:59 | Pump.Pressure | Pressure | 25 | 0 | 1",
                     "2026-12-14 11:00:00 | 2026-12-14 11:59:59 | Pump.Pressure | Pressure | 20 | 0 | 2",
                 }, rows);
+            }
+        }
+
+        [Fact]
+        public void LoggersWriteGregorianTimesAndPointDecimalsWhateverTheCulture()
+        {
+            using (var database = new Database("parameter_log"))
+            {
+                var driver = TestDriver.Create("Pump.Pressure = 10", "Inverter.Watts = 3000");
+                new iParameterLogger
+                {
+                    Driver = driver, ParameterTagName = "Pump.Pressure", ParameterName = "Pressure", DatabaseLog = database.Settings,
+                    ParameterSettings = new Settings { TimeUnit = TimeUnit.Hour, HighThreshold = 100 },
+                };
+                var energyLog = new DatabaseSettings { ServerName = "localhost", UserID = "root", Password = Database.Password, DatabaseName = database.Settings.DatabaseName, TableName = "power_log_hour" };
+                new iEnergyLogger { Driver = driver, PowerTagName = "Inverter.Watts", DatabaseLog = energyLog, PowerSettings = new PowerSettings { TimeUnit = TimeUnit.Hour, Capacity = 5000 } };
+
+                // the Thai culture counts years in the Buddhist era; here it also writes decimals with a comma
+                var culture = (CultureInfo)new CultureInfo("th-TH").Clone();
+                culture.NumberFormat.NumberDecimalSeparator = ",";
+                culture.NumberFormat.NumberGroupSeparator = ".";
+                var previous = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = culture;
+                try
+                {
+                    driver.Start();
+                    driver.Scan(Monday.AddHours(10));
+                    driver.Set("Pump.Pressure", "31");
+                    driver.Scan(Monday.AddHours(10.5));
+                    driver.Scan(Monday.AddHours(11.25));
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = previous;
+                }
+
+                Assert.Equal(new[] { "2026-12-14 10:00:00 | 31", "2026-12-14 10:00:00 | 20.5", "2026-12-14 10:00:00 | 10" },
+                    database.Query("select start_time, value from parameter_log order by parameter_log_type").Rows.Cast<DataRow>().Select(Row));
+                Assert.Equal("2026-12-14 10:00:00 | 1.5", Row(database.Query("select start_time, value from power_log_hour").Rows[0]));
             }
         }
 

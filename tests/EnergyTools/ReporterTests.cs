@@ -76,8 +76,19 @@ namespace Demo.Tests.EnergyTools
             using (var database = new Database("power_log_hour"))
             using (var form = new Form())
             {
-                LogPower(database);
-                var reporter = QueryPower(form, database);
+                // as on a MySQL server, which requires it by default
+                object mode = database.OnServer("select @@global.sql_mode");
+                database.OnServer("set global sql_mode = concat(@@global.sql_mode, ',ONLY_FULL_GROUP_BY')");
+                iPowerReporter reporter;
+                try
+                {
+                    LogPower(database);
+                    reporter = QueryPower(form, database);
+                }
+                finally
+                {
+                    database.OnServer($"set global sql_mode = '{mode}'");
+                }
 
                 Assert.Equal(new[]
                 {

@@ -22,14 +22,14 @@ namespace QUADANIX.iEnergyTools.Parameter
         public DateTime FromDateTime { get; set; }
         public DateTime ToDateTime { get; set; }
         /// <summary>
-        /// Every running process named EXCEL is killed first, including unrelated workbooks the
-        /// user has open.
+        /// Every hidden process named EXCEL, one with no window such as an earlier export left,
+        /// is killed first; an Excel the user has open keeps running.
         /// </summary>
         public bool Export(DataTable datatable)
         {
             foreach (Process process in Process.GetProcessesByName(@"EXCEL"))
             {
-                process.Kill();
+                if (process.MainWindowHandle == IntPtr.Zero) process.Kill();
             }
 
             bool result = false;

@@ -2,6 +2,7 @@ using QUADANIX.iEnergyTools.Core.Database;
 using MySql.Data.MySqlClient;
 using IDataAccess = QUADANIX.iPowerTools.Database.IDataAccess;
 using System;
+using System.Globalization;
 
 namespace QUADANIX.iEnergyTools.Parameter
 {
@@ -77,30 +78,30 @@ namespace QUADANIX.iEnergyTools.Parameter
                 string parameterName = MySqlHelper.EscapeString(field.ParameterName ?? string.Empty);
                 string parameterTagName = MySqlHelper.EscapeString(field.ParameterTagName ?? string.Empty);
 
-                // Names are escaped, but numbers are inserted with current culture formatting, so
-                // a comma decimal separator would break the statement.
+                // Names are escaped, and numbers and times are written in the invariant culture,
+                // so a comma decimal separator or another calendar can't change the statement.
                 string statement = $"insert into `{settings.TableName}` (`start_time`, `end_time`, `parameter_name`, `parameter_tag_name`, `value`, `time_unit`, `parameter_log_type`) values " +
                     //maximum
-                   $"('{field.StartTime:yyyy-MM-dd HH:mm:ss}', " +
-                    $"'{field.EndTime:yyyy-MM-dd HH:mm:ss}', " +
+                   $"('{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
+                    $"'{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
                     $"'{parameterName}', '{parameterTagName}', " +
-                    $"{field.Maximum}, " +
+                    $"{field.Maximum.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
                     $"{(int)0}), " +
 
                     //average
-                    $"('{field.StartTime:yyyy-MM-dd HH:mm:ss}', " +
-                    $"'{field.EndTime:yyyy-MM-dd HH:mm:ss}', " +
+                    $"('{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
+                    $"'{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
                     $"'{parameterName}', '{parameterTagName}', " +
-                    $"{field.Average}, " +
+                    $"{field.Average.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
                     $"{(int)1}), " +
 
                     //minimum
-                    $"('{field.StartTime:yyyy-MM-dd HH:mm:ss}', " +
-                    $"'{field.EndTime:yyyy-MM-dd HH:mm:ss}', " +
+                    $"('{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
+                    $"'{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
                     $"'{parameterName}', '{parameterTagName}', " +
-                    $"{field.Minimum}, " +
+                    $"{field.Minimum.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
                     $"{(int)2}) " +
 

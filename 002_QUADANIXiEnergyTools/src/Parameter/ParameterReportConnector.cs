@@ -2,6 +2,7 @@ using QUADANIX.iEnergyTools.Core.Database;
 using MySql.Data.MySqlClient;
 using IDataAccess = QUADANIX.iPowerTools.Database.IDataAccess;
 using System;
+using System.Globalization;
 using System.Data;
 using System.Linq;
 
@@ -37,8 +38,8 @@ namespace QUADANIX.iEnergyTools.Parameter
                     return null;
                 }
 
-                string fromDateTime = param.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss");
-                string toDateTime = param.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+                string fromDateTime = param.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                string toDateTime = param.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 string partOfSelectStatement = $"date_format(`parameter`.`start_time`,'%Y-%m-%d %H:%i:%S') as `Start Time`," +
                                                $"date_format(`parameter`.`end_time`,'%Y-%m-%d %H:%i:%S') as `End Time`," +

@@ -108,8 +108,8 @@ namespace QUADANIX.iEnergyTools.Power
                 // second exactly. String fields are escaped before being put into the quoted
                 // literals.
                 string selectQuery = $"select `value` from `{EscapeIdentifier(settings.TableName)}` where " +
-                                     $"`start_time` = '{field.StartTime:yyyy-MM-dd HH:mm:ss}' and " +
-                                     $"`end_time` = '{field.EndTime:yyyy-MM-dd HH:mm:ss}' and " +
+                                     $"`start_time` = '{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}' and " +
+                                     $"`end_time` = '{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}' and " +
                                      $"`group_name` = '{Escape(field.GroupName)}' and " +
                                      $"`device_name` = '{Escape(field.DeviceName)}' and " +
                                      $"`device_tag_name` = '{Escape(field.DeviceTagName)}' and " +
@@ -158,8 +158,8 @@ namespace QUADANIX.iEnergyTools.Power
                                           $"`direction`, " +
                                           $"`data_type`, " +
                                           $"`time_unit`) values (" +
-                                          $"'{field.StartTime:yyyy-MM-dd HH:mm:ss}', " +
-                                          $"'{field.EndTime:yyyy-MM-dd HH:mm:ss}', " +
+                                          $"'{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
+                                          $"'{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
                                           $"'{Escape(field.GroupName)}', " +
                                           $"'{Escape(field.DeviceName)}', " +
                                           $"'{Escape(field.DeviceTagName)}', " +

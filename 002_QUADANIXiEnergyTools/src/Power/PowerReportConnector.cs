@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data;
 using System.Linq;
 
@@ -44,8 +45,8 @@ namespace QUADANIX.iEnergyTools.Power
                 // throws inside the try and also returns null.
                 if (param.GroupNames.Length == 0) return null; // Return if there are not any groups we need to select.
 
-                var fromDateTime = param.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss");
-                var toDateTime = param.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+                var fromDateTime = param.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                var toDateTime = param.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 // Direction is applied as a multiplier. For example, a value of 5 with direction
                 // -1 reports as -5.
@@ -80,8 +81,8 @@ namespace QUADANIX.iEnergyTools.Power
                 int groupCount = param.GroupNames.Length;
                 if (groupCount == 0) return null; // Return if there are not any groups we need to select.
 
-                var fromDateTime = param.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss");
-                var toDateTime = param.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+                var fromDateTime = param.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                var toDateTime = param.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 string tableName = EscapeIdentifier(settings.TableName);
                 string startEndTime = "date_format(`device`.`start_time`,'%Y-%m-%d %H:%i:%S') as `Start Time`," +
@@ -106,7 +107,7 @@ namespace QUADANIX.iEnergyTools.Power
                     tableQueries += $"left join (select `start_time`, `end_time`, `group_name`, `data_type`, sum(`value` * `direction`) as `value` from `{tableName}` " +
                                     $"where `start_time` between '{fromDateTime}' and '{toDateTime}' and `time_unit` = {(int)param.TimeUnit} " +
                                     $"and `group_name` = '{Escape(param.GroupNames[i])}' " +
-                                    "group by `start_time`, `group_name`, `data_type`) " +
+                                    "group by `start_time`, `end_time`, `group_name`, `data_type`) " +
                                     $"as `{alias}` on `device`.`start_time` = `{alias}`.`start_time` and " +
                                     $" `device`.`end_time` = `{alias}`.`end_time` and `device`.`data_type` = `{alias}`.`data_type` ";
                 }

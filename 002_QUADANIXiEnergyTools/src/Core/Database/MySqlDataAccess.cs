@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using MySql.Data.MySqlClient;
 using IDataAccess = QUADANIX.iPowerTools.Database.IDataAccess;
 
@@ -49,7 +50,7 @@ namespace QUADANIX.iEnergyTools.Core.Database
 
                     command.CommandText = query;
 
-                    var ps = query.Split(' ').Where(x => x.StartsWith("@")).ToArray();
+                    var ps = Regex.Matches(query, @"@\w+").Cast<Match>().Select(x => x.Value).ToArray();
 
                     if (parameters.Length != ps.Length)
                     {

@@ -168,7 +168,7 @@ namespace QUADANIX.iEnergyTools.Energy.Calculator
         private void ResetValue(object sender, ResetEventArgs e)
         {
             currentEnergy.Update("0");
-            if (lastEnergyCollection is null)
+            if (lastEnergyCollection is null || lastEnergyCollection.Count == 0)
             {
                 return;
             }
@@ -181,8 +181,6 @@ namespace QUADANIX.iEnergyTools.Energy.Calculator
                 lastEnergyCollection[x].Update(previous);
             }
 
-            // This runs even when the list is empty, because every name was blank, and then
-            // indexing slot 0 throws.
             lastEnergyCollection[0].Update(e.Record.Integral.ToString($"N{DecimalPlaces}"));
         }
 

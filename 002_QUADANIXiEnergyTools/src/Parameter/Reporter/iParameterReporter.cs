@@ -211,14 +211,13 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
         {
             // The placeholder text is drawn only while the grid has no rows.
             if (dgrvParameterCollection.Rows.Count > 0) { return; }
-            using (Graphics g = e.Graphics)
-            {
-                g.DrawString(RESULT_EMPTY_TEXT,
-                             dgrvParameterCollection.Font,
-                             Brushes.Black,
-                             new PointF((dgrvParameterCollection.Width - (dgrvParameterCollection.Font.Size * RESULT_EMPTY_TEXT.Trim().Length)) / 2,
-                             (dgrvParameterCollection.Height - dgrvParameterCollection.ColumnHeadersHeight) / 2));
-            }
+            // The Graphics belongs to the paint event, so it is used but not disposed.
+            Graphics g = e.Graphics;
+            g.DrawString(RESULT_EMPTY_TEXT,
+                         dgrvParameterCollection.Font,
+                         Brushes.Black,
+                         new PointF((dgrvParameterCollection.Width - (dgrvParameterCollection.Font.Size * RESULT_EMPTY_TEXT.Trim().Length)) / 2,
+                         (dgrvParameterCollection.Height - dgrvParameterCollection.ColumnHeadersHeight) / 2));
         }
 
         #endregion ++++++++++++++++Events++++++++++++++++++++
@@ -348,7 +347,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
             int rowCount = dgrvParameterCollection.RowCount;
             // Rows are grouped in threes from index 0. For example, 9 rows give blocks at 0, 3 and
             // 6, with dividers under rows 2 and 5.
-            for (int i = 0; i < rowCount - 1; i++)
+            for (int i = 0; i < rowCount; i++)
             {
                 if (i % 3 == 0)
                 {
@@ -371,7 +370,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
             // No data is exported unless the last query returned rows.
             if (dataTable == null) { return; }
             // Open save file dialog
-            SaveFileDialog dialog = new SaveFileDialog()
+            using SaveFileDialog dialog = new SaveFileDialog()
             {
                 InitialDirectory = "C:\\",
                 Title = "QUADANIX - Parameter Report",

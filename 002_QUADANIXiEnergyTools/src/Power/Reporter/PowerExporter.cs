@@ -45,11 +45,11 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
         public bool Export(ReportData reportData, DataTable dataTableGroup)
         {
             bool success;
-            // Every running Excel process is killed first, including unrelated workbooks the user
-            // has open, so any unsaved work in them is lost.
+            // Every hidden Excel process, one with no window such as an earlier export left, is
+            // killed first; an Excel the user has open keeps running.
             foreach (Process koill in Process.GetProcessesByName("EXCEL"))
             {
-                koill.Kill();
+                if (koill.MainWindowHandle == IntPtr.Zero) koill.Kill();
             }
             success = false;
             try
@@ -84,7 +84,7 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
                 worksheet = (Worksheet)workbook.Worksheets[2];
                 worksheet.Name = "Energy Group";
                 FillDataGroupReport(dataEnergy);
-                FormatWorksheetGroupReport(dataTableGroup, dataEnergy.GetLength(0));
+                FormatWorksheetGroupReport(dataTableGroup, dataEnergy?.GetLength(0) ?? 0);
                 // A20 lies inside the column chart area A17:G31, so this label appears next to
                 // that chart.
                 worksheet.Range["A20"].Value2 = $"ENERGY ({EnergyUnit})";
@@ -92,9 +92,7 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
                 worksheet = (Worksheet)workbook.Worksheets[3];
                 worksheet.Name = "Price Group";
                 FillDataGroupReport(dataPrice);
-                // The price sheet is sized by the energy row count, so its sum row and charts only
-                // line up when both types have the same number of groups.
-                FormatWorksheetGroupReport(dataTableGroup, dataEnergy.GetLength(0));
+                FormatWorksheetGroupReport(dataTableGroup, dataPrice?.GetLength(0) ?? 0);
                 worksheet.Range["A20"].Value2 = $"PRICE ({PriceUnit})";
 
                 // SaveCopyAs writes the file without changing the workbook's own path, so the
@@ -108,10 +106,8 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             }
             finally
             {
-                // If creating the Application or the Workbook threw, workbook or application is
-                // still null here and this call throws out of the finally block.
-                workbook.Close(false, Missing.Value, Missing.Value);
-                application.Quit();
+                workbook?.Close(false, Missing.Value, Missing.Value);
+                application?.Quit();
                 // Each Interop reference is released before the next one so the hidden Excel
                 // process can exit once Quit has been called.
                 ReleaseObject(range);

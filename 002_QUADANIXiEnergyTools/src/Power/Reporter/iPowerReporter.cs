@@ -192,13 +192,12 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             // Add string no records available
             if (dgrvGroup.Rows.Count == 0)
             {
-                using (var grp = e.Graphics)
-                {
-                    // The text is centred by estimating its width as font size times character
-                    // count. For example, a width of 743, font size 9 and 20 characters give x =
-                    // (743 - 180) / 2 = 281.5.
-                    grp.DrawString(RESULT_EMPTY_TEXT, dgrvGroup.Font, Brushes.Black, new PointF((dgrvGroup.Width - dgrvGroup.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvGroup.Height - dgrvGroup.ColumnHeadersHeight) / 2));
-                }
+                // The Graphics belongs to the paint event, so it is used but not disposed.
+                var grp = e.Graphics;
+                // The text is centred by estimating its width as font size times character
+                // count. For example, a width of 743, font size 9 and 20 characters give x =
+                // (743 - 180) / 2 = 281.5.
+                grp.DrawString(RESULT_EMPTY_TEXT, dgrvGroup.Font, Brushes.Black, new PointF((dgrvGroup.Width - dgrvGroup.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvGroup.Height - dgrvGroup.ColumnHeadersHeight) / 2));
             }
         }
 
@@ -207,10 +206,8 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             // Add string no records available
             if (dgrvPower.Rows.Count == 0)
             {
-                using (var grp = e.Graphics)
-                {
-                    grp.DrawString(RESULT_EMPTY_TEXT, dgrvPower.Font, Brushes.Black, new PointF((dgrvPower.Width - dgrvPower.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvPower.Height - dgrvPower.ColumnHeadersHeight) / 2));
-                }
+                var grp = e.Graphics;
+                grp.DrawString(RESULT_EMPTY_TEXT, dgrvPower.Font, Brushes.Black, new PointF((dgrvPower.Width - dgrvPower.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvPower.Height - dgrvPower.ColumnHeadersHeight) / 2));
             }
         }
 
@@ -626,7 +623,7 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             // reportData is null until a query succeeds.
             if (reportData == null) return;
 
-            SaveFileDialog dialog = new SaveFileDialog()
+            using SaveFileDialog dialog = new SaveFileDialog()
             {
                 InitialDirectory = @"C:\",
                 Title = "QUADANIX - Power Report",

@@ -92,7 +92,7 @@ namespace QUADANIX.iPowerTools.Power
 
                 // One shared timestamp for the batch, truncated to seconds, to match the datetime
                 // column.
-                string dateTimeNow = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                string dateTimeNow = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 // The table is qualified with the database name.
                 var query = new StringBuilder("insert into `" +
