@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using MySql.Data.MySqlClient;
 
 namespace QUADANIX.iPowerTools.Database
@@ -44,8 +45,8 @@ namespace QUADANIX.iPowerTools.Database
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = query;
 
-                    var lstParameter = query.Split(' ');
-                    var arrParameter = lstParameter.Where(x => x.StartsWith("@")).ToArray();
+                    var lstParameter = Regex.Matches(query, @"@\w+").Cast<Match>();
+                    var arrParameter = lstParameter.Select(x => x.Value).ToArray();
                     if (parameters.Length == arrParameter.Length)
                     {
                         for (var i = 0; i < parameters.Length; ++i)

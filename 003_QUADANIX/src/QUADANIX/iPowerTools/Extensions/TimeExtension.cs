@@ -22,9 +22,8 @@ namespace QUADANIX.iPowerTools.Extensions
                 case Common.Frequency.Year:
                     return DateTimeExtension.ThisYearStart;
                 case Common.Frequency.LifeTime:
-                    // LifeTime starts at the current moment, not at the beginning of time; unknown
-                    // values give DateTime.MinValue.
-                    return DateTime.Now;
+                    // LifeTime starts at the beginning of time, as unknown values do.
+                    return DateTime.MinValue;
                 default:
                     return DateTime.MinValue;
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
@@ -28,8 +29,8 @@ namespace QUADANIX.iPowerTools.Report
         {
             try
             {
-                string fromDate = dataSearch.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss");
-                string toDate = dataSearch.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+                string fromDate = dataSearch.FromDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                string toDate = dataSearch.ToDateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 // The name is trimmed and escaped because it is concatenated into the SQL text as
                 // a quoted literal.
                 string name = MySqlHelper.EscapeString(dataSearch.Name.Trim());
@@ -44,8 +45,7 @@ namespace QUADANIX.iPowerTools.Report
                           "` where `date_time` between '" + fromDate + "' and '" + toDate + "' and `name` = '" + name +
                           "'";
                 var dataTable = dataAccess.ExecuteQuery(sql);
-                // The projection is lazy over the already filled table, so conversion errors
-                // surface when the caller enumerates, outside this try block.
+                // The projection is made into a list here, so a conversion error is caught below.
                 var powerPointCollection = dataTable.AsEnumerable()
                     .Select(dataRow => new PowerPoint
                     {
@@ -53,7 +53,7 @@ namespace QUADANIX.iPowerTools.Report
                         TimeStamp = Convert.ToDateTime(dataRow["date_time"]),
                         Value = Convert.ToDouble(dataRow["value"]),
                         Status = Convert.ToInt32(dataRow["status"]) == 1
-                    }).Where(powerPoint => powerPoint != null);
+                    }).Where(powerPoint => powerPoint != null).ToList();
 
                 return powerPointCollection;
             }

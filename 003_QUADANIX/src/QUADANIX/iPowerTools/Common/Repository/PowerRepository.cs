@@ -42,8 +42,8 @@ namespace QUADANIX.iPowerTools.Common.Repository
 
         /// <summary>
         /// The capacity is used only the first time a tag name is seen; later calls get the cached
-        /// object even when they pass a different capacity. The dictionary is not locked, so
-        /// callers on several threads may race on it.
+        /// object even when they pass a different capacity. The dictionary is locked, so callers
+        /// on several threads share one object per tag.
         /// </summary>
         public PowerData GetPowerData(ITag powerTag, Double capacity)
         {
@@ -51,13 +51,16 @@ namespace QUADANIX.iPowerTools.Common.Repository
                 return null;
 
             var tagName = powerTag.Name;
-            if (powerDataMapping.ContainsKey(tagName))
-                return powerDataMapping[tagName];
+            lock (keyLock)
+            {
+                if (powerDataMapping.ContainsKey(tagName))
+                    return powerDataMapping[tagName];
 
-            var powerData = new PowerData(powerTag, capacity);
-            powerDataMapping[tagName] = powerData;
+                var powerData = new PowerData(powerTag, capacity);
+                powerDataMapping[tagName] = powerData;
 
-            return powerData;
+                return powerData;
+            }
         }
     }
 }

@@ -29,11 +29,11 @@ namespace QUADANIX.iPowerTools.Report.Energy
 
         public bool Export(IEnumerable<EnergyPoint> energyPointCollection, IEnumerable<DataTimeLevel> dataTimeLevelCollection)
         {
-            // Every running Excel process on the machine is killed, including ones not started
-            // here.
+            // Every hidden Excel process, one with no window such as an earlier export left, is
+            // killed; an Excel the user has open keeps running.
             foreach (var process in Process.GetProcessesByName("EXCEL"))
             {
-                process.Kill();
+                if (process.MainWindowHandle == IntPtr.Zero) process.Kill();
             }
 
             if (energyPointCollection == null || string.IsNullOrEmpty(FilePath) || string.IsNullOrEmpty(TemplateFilePath))
@@ -140,9 +140,11 @@ namespace QUADANIX.iPowerTools.Report.Energy
         /// </summary>
         private void InsertRowDataTable(int count)
         {
+            // Row 40 is already there, so count - 1 rows are inserted; e.g. count 10 inserts rows
+            // 41 to 49, and one row or none inserts nothing.
+            if (count < 2) return;
             Excel.Range Line = worksheet.Range["A40"].EntireRow;
-            // The range reaches row 38 + count; e.g. count 10 inserts rows 41 to 48.
-            Excel.Range Rows = worksheet.Range["A41", $"A{38 + count}"].EntireRow;
+            Excel.Range Rows = worksheet.Range["A41", $"A{39 + count}"].EntireRow;
             Rows.Insert(Excel.XlInsertShiftDirection.xlShiftDown, Line.Copy());
         }
 

@@ -41,6 +41,13 @@ namespace QUADANIX.iPowerTools.Report.Energy
         private IEnumerable<EnergyPoint> energyPointCollection;
         private IEnumerable<DataTimeLevel> dataTimeLevelCollection;
 
+        /// <summary>
+        /// The meter, range and frequency of the last query, which the Export button labels its
+        /// data with.
+        /// </summary>
+        private DataSearch querySearch;
+        private Frequency queryFrequency;
+
         private PowerExporter energyPointExporter;
 
         private PowerPointConnector powerPointConnector;
@@ -280,16 +287,15 @@ namespace QUADANIX.iPowerTools.Report.Energy
             // query.
             if (this.dgrvEnergyPointCollection.Rows.Count != 0) return;
 
-            using (Graphics g = e.Graphics)
-            {
-                // The text width is estimated as font size times character count. A 9-point font
-                // and 20 characters give 180, so a 743-wide grid starts the text at 281.5.
-                g.DrawString(RESULT_EMPTY_TEXT,
-                    this.dgrvEnergyPointCollection.Font,
-                    Brushes.Black,
-                    new PointF((this.dgrvEnergyPointCollection.Width - this.dgrvEnergyPointCollection.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2,
-                    (this.dgrvEnergyPointCollection.Height - this.dgrvEnergyPointCollection.ColumnHeadersHeight) / 2));
-            }
+            // The Graphics belongs to the paint event, so it is used but not disposed.
+            Graphics g = e.Graphics;
+            // The text width is estimated as font size times character count. A 9-point font
+            // and 20 characters give 180, so a 743-wide grid starts the text at 281.5.
+            g.DrawString(RESULT_EMPTY_TEXT,
+                this.dgrvEnergyPointCollection.Font,
+                Brushes.Black,
+                new PointF((this.dgrvEnergyPointCollection.Width - this.dgrvEnergyPointCollection.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2,
+                (this.dgrvEnergyPointCollection.Height - this.dgrvEnergyPointCollection.ColumnHeadersHeight) / 2));
         }
 
         private void LoadData()
@@ -323,12 +329,14 @@ namespace QUADANIX.iPowerTools.Report.Energy
 
         private void Query()
         {
-            var powerPointCollection = this.powerPointConnector.GetPowerPoints(new DataSearch
+            this.queryFrequency = this.Frequency;
+            this.querySearch = new DataSearch
             {
                 FromDateTime = this.FromDateTime,
                 ToDateTime = this.ToDateTime,
                 Name = this.PowerName
-            });
+            };
+            var powerPointCollection = this.powerPointConnector.GetPowerPoints(this.querySearch);
 
             // Readings go to the controller oldest first, since the trapezoid rule combines each
             // reading with the next one.
@@ -485,10 +493,10 @@ namespace QUADANIX.iPowerTools.Report.Energy
         {
             if (this.energyPointCollection == null) return;
             if (this.energyPointCollection.Count() == 0) return;
-            // The range check reads the pickers as they are now.
-            if (this.FromDateTime > this.ToDateTime) return;
+            // The range check, like the labels below, reads the last query's range.
+            if (this.querySearch.FromDateTime > this.querySearch.ToDateTime) return;
 
-            SaveFileDialog save = new SaveFileDialog()
+            using SaveFileDialog save = new SaveFileDialog()
             {
                 InitialDirectory = @"C:\",
                 Title = "QUADANIX - Energy Report",
@@ -499,11 +507,11 @@ namespace QUADANIX.iPowerTools.Report.Energy
             DialogResult dialogResult = save.ShowDialog();
             // Cancelling the dialog exports nothing.
             if (dialogResult != DialogResult.OK) return;
-            this.energyPointExporter.FromDateTime = this.FromDateTime;
-            this.energyPointExporter.ToDateTime = this.ToDateTime;
+            this.energyPointExporter.FromDateTime = this.querySearch.FromDateTime;
+            this.energyPointExporter.ToDateTime = this.querySearch.ToDateTime;
             this.energyPointExporter.FilePath = save.FileName;
-            this.energyPointExporter.PowerName = this.PowerName;
-            this.energyPointExporter.Frequency = this.Frequency;
+            this.energyPointExporter.PowerName = this.querySearch.Name;
+            this.energyPointExporter.Frequency = this.queryFrequency;
             this.energyPointExporter.EnergyHeader = $"Energy ({this.EnergyUnit})";
             this.energyPointExporter.PriceHeader = "Price (" + this.PriceUnit + ")";
             this.energyPointExporter.TemplateFilePath = @"C:\Program Files\CalreZa\QUADANIX\Reports\PowerTemplate.xlsx";
@@ -560,14 +568,14 @@ namespace QUADANIX.iPowerTools.Report.Energy
 
             var dataTimeLevelCollection = this.controller.GetDataTimeLevelCollection(iPowerName);
 
-            // These assignments replace the data the Export button also uses. Totals, grid and
-            // charts are not refreshed here.
-            this.energyPointCollection = this.controller.GetEnergyPointCollection(iFrequency, dataTimeLevelCollection);
+            // Kept apart from the data of the last query, which the Export button uses. Totals,
+            // grid and charts are not refreshed here.
+            var energyPointCollection = this.controller.GetEnergyPointCollection(iFrequency, dataTimeLevelCollection);
 
-            this.dataTimeLevelCollection = this.controller.GroupByTimeLevel(dataTimeLevelCollection);
+            var timeLevelCollection = this.controller.GroupByTimeLevel(dataTimeLevelCollection);
 
-            if (this.energyPointCollection == null) return;
-            if (this.energyPointCollection.Count() == 0) return;
+            if (energyPointCollection == null) return;
+            if (energyPointCollection.Count() == 0) return;
 
             string pathExcel = @"C:\Program Files\CalreZa\QUADANIX\Reports\PowerReport.xlsx";
             // The report always goes to one fixed path. Delete throws if another process holds the
@@ -587,7 +595,7 @@ namespace QUADANIX.iPowerTools.Report.Energy
             this.energyPointExporter.TemplateFilePath = @"C:\Program Files\CalreZa\QUADANIX\Reports\PowerTemplate.xlsx";
 
             // The result is not checked, since no user is waiting for a message.
-            this.energyPointExporter.Export(this.energyPointCollection, this.dataTimeLevelCollection);
+            this.energyPointExporter.Export(energyPointCollection, timeLevelCollection);
         }
 
         #endregion Methods
