@@ -3,7 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using QUADANIX.iEnergyTools.Core;
-using QUADANIX.iEnergyTools.Core.Database;
 using QUADANIX.iEnergyTools.Core.Extensions;
 using QUADANIX.iEnergyTools.Energy.Logger;
 using QUADANIX.iEnergyTools.Parameter.Logger;
@@ -127,6 +126,7 @@ namespace Demo.Tests.EnergyTools
         public void LoggersWriteGregorianTimesAndPointDecimalsWhateverTheCulture()
         {
             using (var database = new Database("parameter_log"))
+            using (var energyDatabase = new Database("power_log_hour"))
             {
                 var driver = TestDriver.Create("Pump.Pressure = 10", "Inverter.Watts = 3000");
                 new iParameterLogger
@@ -134,8 +134,7 @@ namespace Demo.Tests.EnergyTools
                     Driver = driver, ParameterTagName = "Pump.Pressure", ParameterName = "Pressure", DatabaseLog = database.Settings,
                     ParameterSettings = new Settings { TimeUnit = TimeUnit.Hour, HighThreshold = 100 },
                 };
-                var energyLog = new DatabaseSettings { ServerName = "localhost", UserID = "root", Password = Database.Password, DatabaseName = database.Settings.DatabaseName, TableName = "power_log_hour" };
-                new iEnergyLogger { Driver = driver, PowerTagName = "Inverter.Watts", DatabaseLog = energyLog, PowerSettings = new PowerSettings { TimeUnit = TimeUnit.Hour, Capacity = 5000 } };
+                new iEnergyLogger { Driver = driver, PowerTagName = "Inverter.Watts", DatabaseLog = energyDatabase.Settings, PowerSettings = new PowerSettings { TimeUnit = TimeUnit.Hour, Capacity = 5000 } };
 
                 // the Thai culture counts years in the Buddhist era; here it also writes decimals with a comma
                 var culture = (CultureInfo)new CultureInfo("th-TH").Clone();
@@ -158,7 +157,7 @@ namespace Demo.Tests.EnergyTools
 
                 Assert.Equal(new[] { "2026-12-14 10:00:00 | 31", "2026-12-14 10:00:00 | 20.5", "2026-12-14 10:00:00 | 10" },
                     database.Query("select start_time, value from parameter_log order by parameter_log_type").Rows.Cast<DataRow>().Select(Row));
-                Assert.Equal("2026-12-14 10:00:00 | 1.5", Row(database.Query("select start_time, value from power_log_hour").Rows[0]));
+                Assert.Equal("2026-12-14 10:00:00 | 1.5", Row(energyDatabase.Query("select start_time, value from power_log_hour").Rows[0]));
             }
         }
 

@@ -77,29 +77,31 @@ namespace QUADANIX.iEnergyTools.Parameter
 
                 string parameterName = MySqlHelper.EscapeString(field.ParameterName ?? string.Empty);
                 string parameterTagName = MySqlHelper.EscapeString(field.ParameterTagName ?? string.Empty);
+                string startTime = field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                string endTime = field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 // Names are escaped, and numbers and times are written in the invariant culture,
                 // so a comma decimal separator or another calendar can't change the statement.
                 string statement = $"insert into `{settings.TableName}` (`start_time`, `end_time`, `parameter_name`, `parameter_tag_name`, `value`, `time_unit`, `parameter_log_type`) values " +
                     //maximum
-                   $"('{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
-                    $"'{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
+                   $"('{startTime}', " +
+                    $"'{endTime}', " +
                     $"'{parameterName}', '{parameterTagName}', " +
                     $"{field.Maximum.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
                     $"{(int)0}), " +
 
                     //average
-                    $"('{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
-                    $"'{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
+                    $"('{startTime}', " +
+                    $"'{endTime}', " +
                     $"'{parameterName}', '{parameterTagName}', " +
                     $"{field.Average.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
                     $"{(int)1}), " +
 
                     //minimum
-                    $"('{field.StartTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
-                    $"'{field.EndTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}', " +
+                    $"('{startTime}', " +
+                    $"'{endTime}', " +
                     $"'{parameterName}', '{parameterTagName}', " +
                     $"{field.Minimum.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
