@@ -27,13 +27,15 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Workbooks
     {
-        /// <summary>A new workbook of three sheets, whether or not the template exists.</summary>
-        public Workbook Add(object Template = null) => new Workbook();
+        /// <summary>A new workbook: three sheets from a template, whether or not it exists; a blank one has one, as in Excel.</summary>
+        public Workbook Add(object Template = null) => new Workbook(Template == null ? 1 : 3);
     }
 
     public class Workbook
     {
-        public Sheets Worksheets { get; } = new Sheets();
+        internal Workbook(int sheets) => Worksheets = new Sheets(sheets);
+
+        public Sheets Worksheets { get; }
 
         public void SaveCopyAs(object Filename)
         {
@@ -53,9 +55,12 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Sheets : List<Worksheet>
     {
-        public Sheets()
+        internal Sheets(int count) => Add(Count: count);
+
+        /// <summary>Adds Count blank sheets at the end.</summary>
+        public void Add(object Before = null, object After = null, object Count = null)
         {
-            for (int i = 1; i <= 3; i++) Add(new Worksheet { Name = "Sheet" + i });
+            for (int i = 0; i < (int)(Count ?? 1); i++) base.Add(new Worksheet { Name = "Sheet" + (base.Count + 1) });
         }
 
         /// <summary>1-based, as in Excel.</summary>

@@ -13,6 +13,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Logger
     {
         private iDriver driver;        
         private ParameterLogConnector connector;
+        private Statist statist;
         private IContainer components;
                 
         [Category("QUADANIX - Data Settings")]
@@ -131,7 +132,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Logger
             // is constructed from these settings.
             ParameterSettings.Tag = parameterTag;
 
-            var statist = new Statist(ParameterSettings, 0.0);
+            statist = new Statist(ParameterSettings, 0.0);
             
             // Exactly one handler is attached: either one row per finished period on reset, or one
             // write per new value.
@@ -145,10 +146,10 @@ namespace QUADANIX.iEnergyTools.Parameter.Logger
             }
 
             // Each time the tag acts, its timestamp is fed to the Statist, which raises Reset or
-            // ValueChanged from inside this callback.
+            // ValueChanged from inside this callback, until the logger is disposed.
             parameterTag.SetActionWithTaskActed((timeStamp) =>
             {
-                statist.Update(timeStamp);
+                statist?.Update(timeStamp);
             });
         }
 
@@ -215,14 +216,20 @@ namespace QUADANIX.iEnergyTools.Parameter.Logger
         }        
 
         /// <summary>
-        /// Only the container made in InitializeComponent is disposed; the driver subscription is
-        /// not removed here.
+        /// Lets go of the driver and of the Statist that the tag's callback feeds, so a disposed
+        /// logger computes and writes nothing more.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+
+            if (disposing)
+            {
+                Driver = null;
+                statist = null;
             }
 
             base.Dispose(disposing);

@@ -66,6 +66,8 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
                 else
                 {
                     workbook = application.Workbooks.Add();
+                    // A blank workbook may hold fewer sheets than the three indexed below.
+                    if (workbook.Worksheets.Count < 3) workbook.Worksheets.Add(Count: 3 - workbook.Worksheets.Count);
                 }
 
                 // The template must have at least three sheets, because sheets 1, 2 and 3 are
@@ -225,17 +227,22 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
                         lastRowGroup++;
                     }
 
-                    // A group with no devices gives a range from firstRowGroup to the row before
-                    // it, so the merge covers two rows upward.
-                    worksheet.Range[$"C{firstRowGroup}", $"C{lastRowGroup}"].Merge();
-                    worksheet.Range[$"D{firstRowGroup}", $"D{lastRowGroup}"].Merge();
-                    worksheet.Range[$"E{firstRowGroup}", $"E{lastRowGroup}"].Merge();
+                    // A group with no devices has no rows, so it merges nothing.
+                    if (lastRowGroup >= firstRowGroup)
+                    {
+                        worksheet.Range[$"C{firstRowGroup}", $"C{lastRowGroup}"].Merge();
+                        worksheet.Range[$"D{firstRowGroup}", $"D{lastRowGroup}"].Merge();
+                        worksheet.Range[$"E{firstRowGroup}", $"E{lastRowGroup}"].Merge();
+                    }
                     firstRowGroup = lastRowGroup + 1;
                 }
 
                 //Time:
-                worksheet.Range[$"A{firstRowTime}", $"A{lastRowGroup}"].Merge();
-                worksheet.Range[$"B{firstRowTime}", $"B{lastRowGroup}"].Merge();
+                if (lastRowGroup >= firstRowTime)
+                {
+                    worksheet.Range[$"A{firstRowTime}", $"A{lastRowGroup}"].Merge();
+                    worksheet.Range[$"B{firstRowTime}", $"B{lastRowGroup}"].Merge();
+                }
                 firstRowTime = lastRowGroup + 1;
             }
 
@@ -303,6 +310,10 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
 
         private void FormatWorksheetGroupReport(DataTable dataTable, int countRow)
         {
+            if (dataTable == null)
+            {
+                return;
+            }
             int numberColumn = dataTable.Columns.Count;
             for (int columnIndex = 0; columnIndex < numberColumn; columnIndex++)
             {

@@ -21,6 +21,7 @@ namespace QUADANIX.iPowerTools.Price
 		private PriceConnector connector;
 		private double totalPriceValue;
 		private ITag totalPriceTag;
+		private EnergyData energyData;
 
 		#endregion
 
@@ -142,7 +143,7 @@ namespace QUADANIX.iPowerTools.Price
 			// cost; unparsable input leaves 0.
 			double.TryParse(totalPriceTag.Value, out totalPriceValue);
 
-			var energyData = new EnergyData(EnergySettings, 0);
+			energyData = new EnergyData(EnergySettings, 0);
 			energyData.EnergyTagValueChanged += (sender, e) => UpdateValue(e);
 			energyData.EnergyReset += (sender, e) => Log(e);
 			energyData.StartUpdate();
@@ -185,6 +186,9 @@ namespace QUADANIX.iPowerTools.Price
 			if (disposing)
 			{
 				components?.Dispose();
+				// The driver and the started energy total are let go, so nothing is logged after this.
+				Driver = null;
+				energyData?.StopUpdate();
 			}
 
 			base.Dispose(disposing);

@@ -19,6 +19,7 @@ namespace QUADANIX.iPowerTools.Common.Element
 
         private readonly EnergySettings energySettings;
         private readonly PowerPointCollection powerPointCollection;
+        private PowerData powerData;
 
         public DateTime StartTime { get; protected set; }
         public DateTime EndTime { get; protected set; }
@@ -48,10 +49,18 @@ namespace QUADANIX.iPowerTools.Common.Element
             UpdateStartEndTime();
 
             if (powerTag == null) return;
-            PowerData powerData = PowerRepository.Instance.GetPowerData(powerTag, energySettings.Capacity);
+            powerData = PowerRepository.Instance.GetPowerData(powerTag, energySettings.Capacity);
             if (powerData == null) return;
             // Subscribes to Updating, which fires before Updated for the same reading.
-            powerData.Updating += powerPoint => Update(powerPoint);
+            powerData.Updating += Update;
+        }
+
+        /// <summary>
+        /// Unsubscribes what StartUpdate subscribed, so no further reading reaches this total.
+        /// </summary>
+        public void StopUpdate()
+        {
+            if (powerData != null) powerData.Updating -= Update;
         }
 
         private void Update(PowerPoint powerPoint)
