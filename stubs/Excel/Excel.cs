@@ -58,9 +58,9 @@ namespace Microsoft.Office.Interop.Excel
         internal Sheets(int count) => Add(Count: count);
 
         /// <summary>Adds Count blank sheets at the end.</summary>
-        public void Add(object Before = null, object After = null, object Count = null)
+        public void Add(int Count)
         {
-            for (int i = 0; i < (int)(Count ?? 1); i++) base.Add(new Worksheet { Name = "Sheet" + (base.Count + 1) });
+            for (int i = 0; i < Count; i++) base.Add(new Worksheet { Name = "Sheet" + (base.Count + 1) });
         }
 
         /// <summary>1-based, as in Excel.</summary>
