@@ -1,11 +1,7 @@
-#region
-
 using QUADANIX.iEnergyTools.Power;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-
-#endregion
 
 namespace Demo.Layout
 {
@@ -34,7 +30,7 @@ namespace Demo.Layout
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlLayoutControl));
 
-            #region "Inverter_2_Energy"
+            #region Solar_Inv2_Energy_Logger_Month
             Solar_Inv2_Energy_Logger_Month.DatabaseLog.UserID = "root";
             Solar_Inv2_Energy_Logger_Month.DecimalPlaces = 2;
             Solar_Inv2_Energy_Logger_Month.Direction = Direction.Import;
@@ -46,7 +42,7 @@ namespace Demo.Layout
             Solar_Inv2_Energy_Logger_Month.PowerTagName = "Inverter2Uno.DC_Watts";
             #endregion
 
-            #region "Grid_Energy".
+            #region Grid_Energy_Logger_Month
 
             Grid_Energy_Logger_Month.DatabaseLog.DatabaseName = "solar2";
             Grid_Energy_Logger_Month.DatabaseLog.Password = "YOUR_DB_PASSWORD";
@@ -64,7 +60,7 @@ namespace Demo.Layout
 
             #endregion
 
-            #region "Use_Grid_Energy".
+            #region UseGrid_Energy_Logger_Month
 
             UseGrid_Energy_Logger_Month.DatabaseLog.DatabaseName = "solar2";
             UseGrid_Energy_Logger_Month.DatabaseLog.Password = "YOUR_DB_PASSWORD";
@@ -84,7 +80,7 @@ namespace Demo.Layout
 
             #endregion
 
-            #region "Factory_Energy".
+            #region Fac_Energy_Logger_Month
 
             Fac_Energy_Logger_Month.DatabaseLog.DatabaseName = "solar2";
             Fac_Energy_Logger_Month.DatabaseLog.Password = "YOUR_DB_PASSWORD";
@@ -217,40 +213,40 @@ namespace Demo.Layout
             Fac_Price_Logger_Month.StandardHourRate = "FactoryEnergy.MediumPrice";
             #endregion
 
-            #region "Inverter_1_Energy"
-            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.DatabaseName = "solar2"; //string
-            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.Password = "YOUR_DB_PASSWORD"; //string
-            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.ServerName = "localhost"; //string
-            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.TableName = "power_log_hour"; //string
-            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.UserID = "root"; //string
-            Solar_Inv1_Energy_Logger_Hour.DecimalPlaces = 2; //number
-            Solar_Inv1_Energy_Logger_Hour.Direction = Direction.Import; //list
-            Solar_Inv1_Energy_Logger_Hour.Driver = iDriver1; //component
-            Solar_Inv1_Energy_Logger_Hour.GroupName = "Solar"; //string
-            Solar_Inv1_Energy_Logger_Hour.LogOnlyReset = true; //bool
-            Solar_Inv1_Energy_Logger_Hour.PowerName = "Inverter 1"; //string
+            #region Solar_Inv1_Energy_Logger_Hour
+            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.DatabaseName = "solar2";
+            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.Password = "YOUR_DB_PASSWORD";
+            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.ServerName = "localhost";
+            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.TableName = "power_log_hour";
+            Solar_Inv1_Energy_Logger_Hour.DatabaseLog.UserID = "root";
+            Solar_Inv1_Energy_Logger_Hour.DecimalPlaces = 2;
+            Solar_Inv1_Energy_Logger_Hour.Direction = Direction.Import;
+            Solar_Inv1_Energy_Logger_Hour.Driver = iDriver1;
+            Solar_Inv1_Energy_Logger_Hour.GroupName = "Solar";
+            Solar_Inv1_Energy_Logger_Hour.LogOnlyReset = true;
+            Solar_Inv1_Energy_Logger_Hour.PowerName = "Inverter 1";
             Solar_Inv1_Energy_Logger_Hour.PowerSettings = (PowerSettings)resources.GetObject("Solar_Inv1_Energy_Logger_Hour.PowerSettings");
             Solar_Inv1_Energy_Logger_Hour.PowerTagName = "Inverter1Uno.DC_Watts";
             #endregion
 
-            #region "Inverter_2_Energy"
-            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.DatabaseName = "solar2"; //string
-            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.Password = "YOUR_DB_PASSWORD"; //string
-            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.ServerName = "localhost"; //string
-            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.TableName = "power_log_hour"; //string
-            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.UserID = "root"; //string
-            Solar_Inv2_Energy_Logger_Hour.DecimalPlaces = 2; //number
-            Solar_Inv2_Energy_Logger_Hour.Direction = Direction.Import; //list
-            Solar_Inv2_Energy_Logger_Hour.Driver = iDriver1; //component
-            Solar_Inv2_Energy_Logger_Hour.GroupName = "Solar"; //string
-            Solar_Inv2_Energy_Logger_Hour.LogOnlyReset = true; //bool
-            Solar_Inv2_Energy_Logger_Hour.PowerName = "Inverter 2"; //string
+            #region Solar_Inv2_Energy_Logger_Hour
+            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.DatabaseName = "solar2";
+            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.Password = "YOUR_DB_PASSWORD";
+            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.ServerName = "localhost";
+            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.TableName = "power_log_hour";
+            Solar_Inv2_Energy_Logger_Hour.DatabaseLog.UserID = "root";
+            Solar_Inv2_Energy_Logger_Hour.DecimalPlaces = 2;
+            Solar_Inv2_Energy_Logger_Hour.Direction = Direction.Import;
+            Solar_Inv2_Energy_Logger_Hour.Driver = iDriver1;
+            Solar_Inv2_Energy_Logger_Hour.GroupName = "Solar";
+            Solar_Inv2_Energy_Logger_Hour.LogOnlyReset = true;
+            Solar_Inv2_Energy_Logger_Hour.PowerName = "Inverter 2";
             Solar_Inv2_Energy_Logger_Hour.PowerSettings = (PowerSettings)resources.GetObject("Solar_Inv2_Energy_Logger_Hour.PowerSettings");
             Solar_Inv2_Energy_Logger_Hour.PowerTagName = "Inverter2Uno.DC_Watts";
 
             #endregion
 
-            #region "Grid_Energy".
+            #region Grid_Energy_Logger_Hour
 
             Grid_Energy_Logger_Hour.DatabaseLog.DatabaseName = "solar2";
             Grid_Energy_Logger_Hour.DatabaseLog.Password = "YOUR_DB_PASSWORD";
@@ -268,7 +264,7 @@ namespace Demo.Layout
 
             #endregion
 
-            #region "Use_Grid_Energy".
+            #region UseGrid_Energy_Logger_Hour
 
             UseGrid_Energy_Logger_Hour.DatabaseLog.DatabaseName = "solar2";
             UseGrid_Energy_Logger_Hour.DatabaseLog.Password = "YOUR_DB_PASSWORD";
@@ -287,7 +283,7 @@ namespace Demo.Layout
 
             #endregion
 
-            #region "Factory_Energy".
+            #region Fac_Energy_Logger_Hour
 
             Fac_Energy_Logger_Hour.DatabaseLog.DatabaseName = "solar2";
             Fac_Energy_Logger_Hour.DatabaseLog.Password = "YOUR_DB_PASSWORD";
@@ -504,6 +500,7 @@ namespace Demo.Layout
             ((System.ComponentModel.ISupportInitialize)(this.iChart21)).EndInit();
             ResumeLayout(false);
         }
+
+        #endregion
     }
-    #endregion
 }

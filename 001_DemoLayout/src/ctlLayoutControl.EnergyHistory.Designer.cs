@@ -2,6 +2,9 @@ namespace Demo.Layout
 {
     public partial class ctlLayoutControl : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// The rest of the energy history page.
+        /// </summary>
         private void InitializeComponentPart2()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlLayoutControl));

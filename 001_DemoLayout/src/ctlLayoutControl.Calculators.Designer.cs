@@ -1,15 +1,11 @@
-#region
-
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-#endregion
-
 namespace Demo.Layout
 {
     public partial class ctlLayoutControl
     {
+        /// <summary>
+        /// The rest of the money history page, the adders, rounder and calculators, and the day
+        /// and month energy loggers.
+        /// </summary>
         private void InitializeComponentPart5()
         {
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(ctlLayoutControl));
