@@ -1,9 +1,9 @@
- namespace QUADANIX.iEnergyTools.Core
+namespace QUADANIX.iEnergyTools.Core
 {
     /// <summary>
     /// Provides record to calulate minimum, maximum, integral, and average.
     /// </summary>
-     public struct Record
+    public struct Record
     {
         /// <summary>
         /// Integral value in the duration.

@@ -14,7 +14,7 @@ namespace QUADANIX.iEnergyTools.Core
         private readonly object keyLock = new object();
         private readonly Settings settings;
         private readonly TagPointCollection points = new TagPointCollection(2);
-        private readonly IRuler ruler = new TrapezoidRuler();
+        private readonly IRule rule = new TrapezoidRule();
         private Record record;
         private bool hasExtremes;
         private bool started;
@@ -71,7 +71,7 @@ namespace QUADANIX.iEnergyTools.Core
                 {
                     Reset?.Invoke(this, new ResetEventArgs { Name = Name, StartTime = startTime, EndTime = endTime, Record = record });
                     points.Reset();
-                    ruler.Reset();
+                    rule.Reset();
                     record = new Record(0);
                     hasExtremes = false;
                     SetPeriod(timeStamp);
@@ -81,7 +81,7 @@ namespace QUADANIX.iEnergyTools.Core
                 Changing?.Invoke(this, new ChangingEventArgs { TimeStamp = timeStamp });
 
                 points.Add(point);
-                record.Integral += Gain * ruler.Calculate(points.Get());
+                record.Integral += Gain * rule.Calculate(points.Get());
                 if (point.Status)
                 {
                     record.Maximum = hasExtremes ? Math.Max(record.Maximum, point.Value) : point.Value;
@@ -89,9 +89,9 @@ namespace QUADANIX.iEnergyTools.Core
                     hasExtremes = true;
                 }
 
-                if (ruler.TotalTime > 0)
+                if (rule.TotalTime > 0)
                 {
-                    record.Average = record.Integral / ruler.TotalTime;
+                    record.Average = record.Integral / rule.TotalTime;
                 }
 
                 ValueChanged?.Invoke(this, new ValueChangedEventArgs { StartTime = startTime, EndTime = endTime, NewRecord = record });

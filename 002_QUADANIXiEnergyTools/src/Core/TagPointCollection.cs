@@ -37,12 +37,9 @@ namespace QUADANIX.iEnergyTools.Core
             {
                 this.pointCollection.Sort();
 
-                var count = this.pointCollection.Count;
-
-                while (count >= this.maxCount)
+                while (this.pointCollection.Count >= this.maxCount)
                 {
                     this.pointCollection.RemoveAt(0);
-                    count = this.pointCollection.Count;
                 }
 
                 this.pointCollection.Add(powerPoint);

@@ -50,16 +50,16 @@ namespace QUADANIX.iEnergyTools.Core.Database
 
                     command.CommandText = query;
 
-                    var ps = Regex.Matches(query, @"@\w+").Cast<Match>().Select(x => x.Value).ToArray();
+                    var parameterNames = Regex.Matches(query, @"@\w+").Cast<Match>().Select(x => x.Value).ToArray();
 
-                    if (parameters.Length != ps.Length)
+                    if (parameters.Length != parameterNames.Length)
                     {
                         throw new ArgumentException();
                     }
 
                     for (int i = 0; i < parameters.Length; i++)
                     {
-                        command.Parameters.AddWithValue(ps[i], parameters[i]);
+                        command.Parameters.AddWithValue(parameterNames[i], parameters[i]);
                     }
 
                     return command.ExecuteNonQuery();

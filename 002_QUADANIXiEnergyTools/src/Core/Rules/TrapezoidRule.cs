@@ -3,7 +3,7 @@ namespace QUADANIX.iEnergyTools.Core.Rules
     /// <summary>
     /// Using rule of Trapezoid to calculate integral.
     /// </summary>
-    public class TrapezoidRuler : IRuler
+    public class TrapezoidRule : IRule
     {
         /// <summary>
         /// Gets total time.
@@ -28,10 +28,7 @@ namespace QUADANIX.iEnergyTools.Core.Rules
 
             for (int i = 0; i < count - 1; i++)
             {
-                var point1 = points[i];
-                var point2 = points[i + 1];
-
-                result += this.Calculate(point1, point2);
+                result += this.Calculate(points[i], points[i + 1]);
             }
 
             return result;

@@ -3,7 +3,7 @@ namespace QUADANIX.iEnergyTools.Core.Rules
     /// <summary>
     /// Rule to calculate the integral of tag points over time.
     /// </summary>
-    public interface IRuler
+    public interface IRule
     {
         /// <summary>
         /// Gets the time (hours) integrated since the last reset.
