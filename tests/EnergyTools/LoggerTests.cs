@@ -174,7 +174,7 @@ namespace Demo.Tests.EnergyTools
                     DeviceTagName = "Factory.Power", Value = 40, Direction = Direction.Export, DataType = PowerDataType.Energy, TimeUnit = TimeUnit.Day,
                 };
                 var connector = new PowerLogConnector(database.Settings);
-                Assert.True(connector.CreateDatabaseIfNotExists() && connector.CreateTableIfNotExists() && connector.UpdateDataFiled(field));
+                Assert.True(connector.CreateDatabaseIfNotExists() && connector.CreateTableIfNotExists() && connector.UpdateDataField(field));
 
                 var driver = TestDriver.Create("Factory.Power = 10");
                 new iEnergyLogger

@@ -30,7 +30,7 @@ namespace QUADANIX.iEnergyTools.Parameter
 
                 string statement = $"create database if not exists {settings.DatabaseName}";
 
-                return dataAccess.ExecuteNonQuery(statement) >= 0 ? true : false;
+                return dataAccess.ExecuteNonQuery(statement) >= 0;
             }
             catch (Exception)
             {
@@ -57,7 +57,7 @@ namespace QUADANIX.iEnergyTools.Parameter
                                    $"`parameter_log_type` tinyint not null default 0, " +
                                    $"primary key (`start_time`, `end_time`, `parameter_tag_name`, `parameter_name`, `time_unit`, `parameter_log_type`))";
 
-                return dataAccess.ExecuteNonQuery(statement) >= 0 ? true : false;
+                return dataAccess.ExecuteNonQuery(statement) >= 0;
             }
             catch (Exception)
             {
@@ -69,7 +69,7 @@ namespace QUADANIX.iEnergyTools.Parameter
         /// Log type 0 is maximum, 1 average, 2 minimum; the report sorts and merges rows in that
         /// order.
         /// </summary>
-        public bool UpdateParameterFiled(ParameterField field)
+        public bool UpdateParameterField(ParameterField field)
         {
             try
             {
@@ -89,7 +89,7 @@ namespace QUADANIX.iEnergyTools.Parameter
                     $"'{parameterName}', '{parameterTagName}', " +
                     $"{field.Maximum.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
-                    $"{(int)0}), " +
+                    $"{(int)ParameterLogType.Maximum}), " +
 
                     //average
                     $"('{startTime}', " +
@@ -97,7 +97,7 @@ namespace QUADANIX.iEnergyTools.Parameter
                     $"'{parameterName}', '{parameterTagName}', " +
                     $"{field.Average.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
-                    $"{(int)1}), " +
+                    $"{(int)ParameterLogType.Average}), " +
 
                     //minimum
                     $"('{startTime}', " +
@@ -105,11 +105,11 @@ namespace QUADANIX.iEnergyTools.Parameter
                     $"'{parameterName}', '{parameterTagName}', " +
                     $"{field.Minimum.ToString(CultureInfo.InvariantCulture)}, " +
                     $"{(int)field.TimeUnit}, " +
-                    $"{(int)2}) " +
+                    $"{(int)ParameterLogType.Minimum}) " +
 
                     $"on duplicate key update `value` = values(`value`);";
 
-                return dataAccess.ExecuteNonQuery(statement) >= 0 ? true : false;
+                return dataAccess.ExecuteNonQuery(statement) >= 0;
             }
             catch (Exception)
             {

@@ -68,7 +68,7 @@ namespace QUADANIX.iEnergyTools.Power
                                               $"Database={settings.DatabaseName}";
 
                 // The primary key covers every column except value. That makes the key fields the
-                // identity of a row, which the upsert in UpdateDataFiled relies on.
+                // identity of a row, which the upsert in UpdateDataField relies on.
                 string createQuery = $"create table if not exists `{EscapeIdentifier(settings.TableName)}` (" +
                                      $"`start_time` datetime not null, " +
                                      $"`end_time` datetime not null, " +
@@ -134,7 +134,7 @@ namespace QUADANIX.iEnergyTools.Power
         /// </summary>
         /// <param name="field">The <see cref="PowerField"/> to insert/update.</param>
         /// <returns><b>True</b> if success, <b>false</b> if failure.</returns>
-        public bool UpdateDataFiled(PowerField field)
+        public bool UpdateDataField(PowerField field)
         {
             try
             {

@@ -92,7 +92,7 @@ namespace QUADANIX.iEnergyTools.Energy.Calculator
 
         #endregion
 
-        #region Drivier and Project events
+        #region Driver and Project events
 
         /// <summary>
         /// Wiring happens only after the driver has built its tags, because the power and energy

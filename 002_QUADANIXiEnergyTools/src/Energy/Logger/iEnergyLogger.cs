@@ -142,7 +142,7 @@ namespace QUADANIX.iEnergyTools.Energy.Logger
             }, GetInitValue())
             {
                 Name = PowerName,
-                Gain = (int)PowerSettings.PowerUnit / (double)(int)PowerSettings.EnergyUnit
+                Gain = (double)PowerSettings.PowerUnit / (double)PowerSettings.EnergyUnit
             };
             // Only one handler is attached: with LogOnlyReset, a row is written once per finished
             // period; otherwise it is written on every change.
@@ -202,7 +202,7 @@ namespace QUADANIX.iEnergyTools.Energy.Logger
             if (!connector.CreateDatabaseIfNotExists()) return;
             if (!connector.CreateTableIfNotExists()) return;
 
-            connector.UpdateDataFiled(new PowerField()
+            connector.UpdateDataField(new PowerField()
             {
                 StartTime = e.StartTime,
                 EndTime = e.EndTime,
@@ -225,7 +225,7 @@ namespace QUADANIX.iEnergyTools.Energy.Logger
             if (!connector.CreateDatabaseIfNotExists()) return;
             if (!connector.CreateTableIfNotExists()) return;
 
-            connector.UpdateDataFiled(new PowerField()
+            connector.UpdateDataField(new PowerField()
             {
                 StartTime = e.StartTime,
                 EndTime = e.EndTime,

@@ -173,7 +173,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Logger
 
             // Values are rounded to DecimalPlaces before storing; with 3 places an average of
             // 12.34567 is stored as 12.346.
-            connector.UpdateParameterFiled(new ParameterField()
+            connector.UpdateParameterField(new ParameterField()
             {
                 StartTime = e.StartTime,
                 EndTime = e.EndTime,
@@ -202,7 +202,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Logger
                 return;
             }
 
-            connector.UpdateParameterFiled(new ParameterField()
+            connector.UpdateParameterField(new ParameterField()
             {
                 StartTime = e.StartTime,
                 EndTime = e.EndTime,

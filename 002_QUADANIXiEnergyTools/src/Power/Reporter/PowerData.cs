@@ -14,10 +14,10 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             PowerName = powerName;
         }
 
-        public void Update(PowerDataType powerLogType, double value)
+        public void Update(PowerDataType dataType, double value)
         {
             // Values of any other kind are ignored, leaving both totals unchanged.
-            switch (powerLogType)
+            switch (dataType)
             {
                 case PowerDataType.Energy:
                     Energy += value;

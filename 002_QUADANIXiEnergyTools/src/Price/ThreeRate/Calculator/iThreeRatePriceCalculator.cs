@@ -183,10 +183,10 @@ namespace QUADANIX.iEnergyTools.Price.ThreeRate.Calculator
         {
             if(sender is QUADANIX.iEnergyTools.Core.Statist statist)
             {
-                // Map mode and change gain for statist object
-                var mode = e.TimeStamp.GetTimeLevel();
+                // Map time level and change gain for statist object
+                var timeLevel = e.TimeStamp.GetTimeLevel();
                 // An unparsable rate gives 0, so that interval adds nothing to the cost.
-                double.TryParse(mappingRate[mode].Value, out var rate);
+                double.TryParse(mappingRate[timeLevel].Value, out var rate);
                 // Gain converts power-unit-times-time into energy units and multiplies by the
                 // rate. For example, with enum values 1000 and 1 and a rate of 2, the gain is 1000
                 // * 2 / 1 = 2000.

@@ -237,7 +237,7 @@ namespace QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger
 
             // The stored value is the integral rounded to DecimalPlaces and saved as the Price
             // data type.
-            connector.UpdateDataFiled(new PowerField
+            connector.UpdateDataField(new PowerField
             {
                 StartTime = e.StartTime,
                 EndTime = e.EndTime,
@@ -263,7 +263,7 @@ namespace QUADANIX.iEnergyTools.Power.Price.ThreeRate.Logger
                 return;
             }
 
-            connector.UpdateDataFiled(new PowerField
+            connector.UpdateDataField(new PowerField
             {
                 StartTime = e.StartTime,
                 EndTime = e.EndTime,
