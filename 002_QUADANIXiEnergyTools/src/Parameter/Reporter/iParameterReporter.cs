@@ -134,7 +134,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
         private void Init()
         {
             ckbCheckAll.CheckedChanged += CkbCheckAll_CheckedChanged;
-            dgrvParameterCollection.Paint += DgrvQualityCollection_Paint;
+            dgrvParameterCollection.Paint += DgrvParameterCollection_Paint;
             // Columns come only from AddColumnDataGridView, never from the data.
             dgrvParameterCollection.AutoGenerateColumns = false;
             btnQuery.Click += (s, e) => Query();
@@ -201,13 +201,13 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
         /// <param name="e"></param>
         private void CkbCheckAll_CheckedChanged(object sender, EventArgs e) { ccbxParameterName.Enabled = !ckbCheckAll.Checked; }
 
+        const string RESULT_EMPTY_TEXT = "No records available";
         /// <summary>
         /// On datagridview paint.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        const string RESULT_EMPTY_TEXT = "No records available";
-        private void DgrvQualityCollection_Paint(object sender, PaintEventArgs e)
+        private void DgrvParameterCollection_Paint(object sender, PaintEventArgs e)
         {
             // The placeholder text is drawn only while the grid has no rows.
             if (dgrvParameterCollection.Rows.Count > 0) { return; }
@@ -232,14 +232,14 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
         {
             // Names are resolved once, so the query and the column headers use the same list in
             // the same order.
-            string[] qualityNames = GetQualityNames();
-            DataTable dataTable = GetDataTable(qualityNames);
+            string[] parameterNames = GetCheckedParameterNames();
+            DataTable dataTable = GetDataTable(parameterNames);
             if (CheckDataTable(dataTable))
             {
                 this.dataTable = dataTable;
                 btnExport.Enabled = true;
                 // Columns must exist before rows are added, since rows are filled by position.
-                AddColumnDataGridView(qualityNames);
+                AddColumnDataGridView(parameterNames);
                 UpdateDataGridView(dataTable);
                 // Spans are applied after rows exist, because they are set on existing cells.
                 FormatDataGridView();
@@ -252,24 +252,24 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
         }
 
         /// <summary>
-        /// Get quality names.
+        /// Get checked parameter names.
         /// </summary>
         /// <returns></returns>
-        private string[] GetQualityNames()
+        private string[] GetCheckedParameterNames()
             => (ckbCheckAll.Checked ? ccbxParameterName.Items.Cast<string>() : ccbxParameterName.CheckedItems.Cast<string>()).Where(x => !string.IsNullOrEmpty(x.Trim())).Distinct().ToArray();
 
         /// <summary>
         /// Get datatable.
         /// </summary>
-        /// <param name="qualityNames"></param>
+        /// <param name="parameterNames"></param>
         /// <returns></returns>
-        private DataTable GetDataTable(string[] qualityNames)
+        private DataTable GetDataTable(string[] parameterNames)
         {
             DataTable dataTable = connector.GetReport(new ParameterReportParam()
             {
                 FromDateTime = FromDateTime,
                 ToDateTime = ToDateTime,
-                ParameterNames = qualityNames,
+                ParameterNames = parameterNames,
                 TimeUnit = TimeUnit,
             });
             // A null result makes CheckDataTable fail, which clears the grid.
@@ -296,7 +296,7 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
         {
             // Null or empty results clear columns and rows, so stale results are not shown and
             // Paint draws the placeholder.
-            if (dataTable == null || dataTable?.Rows.Count == 0)
+            if (dataTable == null || dataTable.Rows.Count == 0)
             {
                 dgrvParameterCollection.Columns.Clear();
                 dgrvParameterCollection.DataSource = null;
@@ -308,20 +308,20 @@ namespace QUADANIX.iEnergyTools.Parameter.Reporter
         /// <summary>
         /// Add column for datagridview.
         /// </summary>
-        /// <param name="qualityNames"></param>
-        private void AddColumnDataGridView(string[] qualityNames)
+        /// <param name="parameterNames"></param>
+        private void AddColumnDataGridView(string[] parameterNames)
         {
             dgrvParameterCollection.Columns.Clear();
-            DataGridViewCellStyle style_01 = new DataGridViewCellStyle() { BackColor = Color.LightCyan };
+            DataGridViewCellStyle columnStyle = new DataGridViewCellStyle() { BackColor = Color.LightCyan };
             // Start and End use spanned columns so FormatDataGridView can merge them across three
             // rows.
-            dgrvParameterCollection.Columns.Add(new DataGridViewTextBoxSpannedColumn() { HeaderText = "Start Time", Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable, DefaultCellStyle = style_01 });
-            dgrvParameterCollection.Columns.Add(new DataGridViewTextBoxSpannedColumn() { HeaderText = "End Time", Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable, DefaultCellStyle = style_01 });
-            // Result column 2 lands here, then one column per name in qualityNames order.
+            dgrvParameterCollection.Columns.Add(new DataGridViewTextBoxSpannedColumn() { HeaderText = "Start Time", Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable, DefaultCellStyle = columnStyle });
+            dgrvParameterCollection.Columns.Add(new DataGridViewTextBoxSpannedColumn() { HeaderText = "End Time", Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable, DefaultCellStyle = columnStyle });
+            // Result column 2 lands here, then one column per name in parameterNames order.
             dgrvParameterCollection.Columns.Add(new DataGridViewTextBoxColumn() { HeaderText = "Type", Width = 100, SortMode = DataGridViewColumnSortMode.NotSortable });
-            for (int i = 0; i < qualityNames.Length; i++)
+            for (int i = 0; i < parameterNames.Length; i++)
             {
-                dgrvParameterCollection.Columns.Add(new DataGridViewTextBoxColumn() { HeaderText = qualityNames[i], Width = 100, SortMode = DataGridViewColumnSortMode.NotSortable });
+                dgrvParameterCollection.Columns.Add(new DataGridViewTextBoxColumn() { HeaderText = parameterNames[i], Width = 100, SortMode = DataGridViewColumnSortMode.NotSortable });
             }
         }
 

@@ -47,9 +47,9 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             bool success;
             // Every hidden Excel process, one with no window such as an earlier export left, is
             // killed first; an Excel the user has open keeps running.
-            foreach (Process koill in Process.GetProcessesByName("EXCEL"))
+            foreach (Process process in Process.GetProcessesByName("EXCEL"))
             {
-                if (koill.MainWindowHandle == IntPtr.Zero) koill.Kill();
+                if (process.MainWindowHandle == IntPtr.Zero) process.Kill();
             }
             success = false;
             try
@@ -301,7 +301,6 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             }
             int numberRow = data.GetLength(0);
             int numberColumn = data.GetLength(1);
-            GetExcelColumnName(numberColumn);
             // Group data starts at row 36, under the header row 35. For example, 4 rows and 6
             // columns fill A36:F39.
             range = worksheet.Range["A36", $"{GetExcelColumnName(numberColumn)}{numberRow + 35}"];
@@ -438,11 +437,11 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
                 }
             }
             catch { }
-    }
-    #endregion
+        }
+        #endregion
 
-    #region Others:
-    private string GetExcelColumnName(int columnNumber)
+        #region Others:
+        private string GetExcelColumnName(int columnNumber)
         {
             int dividend = columnNumber;
             string columnName = String.Empty;

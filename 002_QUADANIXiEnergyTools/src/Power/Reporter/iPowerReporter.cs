@@ -193,11 +193,11 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             if (dgrvGroup.Rows.Count == 0)
             {
                 // The Graphics belongs to the paint event, so it is used but not disposed.
-                var grp = e.Graphics;
+                var graphics = e.Graphics;
                 // The text is centred by estimating its width as font size times character
                 // count. For example, a width of 743, font size 9 and 20 characters give x =
                 // (743 - 180) / 2 = 281.5.
-                grp.DrawString(RESULT_EMPTY_TEXT, dgrvGroup.Font, Brushes.Black, new PointF((dgrvGroup.Width - dgrvGroup.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvGroup.Height - dgrvGroup.ColumnHeadersHeight) / 2));
+                graphics.DrawString(RESULT_EMPTY_TEXT, dgrvGroup.Font, Brushes.Black, new PointF((dgrvGroup.Width - dgrvGroup.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvGroup.Height - dgrvGroup.ColumnHeadersHeight) / 2));
             }
         }
 
@@ -206,8 +206,8 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             // Add string no records available
             if (dgrvPower.Rows.Count == 0)
             {
-                var grp = e.Graphics;
-                grp.DrawString(RESULT_EMPTY_TEXT, dgrvPower.Font, Brushes.Black, new PointF((dgrvPower.Width - dgrvPower.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvPower.Height - dgrvPower.ColumnHeadersHeight) / 2));
+                var graphics = e.Graphics;
+                graphics.DrawString(RESULT_EMPTY_TEXT, dgrvPower.Font, Brushes.Black, new PointF((dgrvPower.Width - dgrvPower.Font.Size * RESULT_EMPTY_TEXT.Trim().Length) / 2, (dgrvPower.Height - dgrvPower.ColumnHeadersHeight) / 2));
             }
         }
 
@@ -236,7 +236,7 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             // rely on.
             AddColumnPowerGridView();
             // This rebuilds the group grid: four fixed columns, then one column per selected name.
-            AddColumnPowerGridView(powerNames);
+            AddColumnGroupGridView(powerNames);
             // Every group name used later in UpdateChart must have a series created here, because
             // points are looked up by series name.
             AddSeriesChart(powerNames);
@@ -292,7 +292,7 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
             txtPrice.Text = price + " (" + PriceUnit + ")";
         }
 
-        private void AddColumnPowerGridView(string[] powerNames)
+        private void AddColumnGroupGridView(string[] powerNames)
         {
             dgrvGroup.Columns.Clear();
 
@@ -447,11 +447,11 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
 
             foreach (var time in reportData.TimeDataCollection)
             {
-                int totalNumRowSpandTime = 0;
+                int totalNumRowSpanTime = 0;
 
                 foreach (var group in time.GroupDataCollection)
                 {
-                    int totalNumRowSpandGroup = 0;
+                    int totalNumRowSpanGroup = 0;
 
                     foreach (var device in group.PowerDataCollection)
                     {
@@ -472,43 +472,43 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
                         // group starting at row 4 whose devices land on rows 4, 5 and 6 gets a
                         // span of 6 - 4 + 1 = 3. A group with no devices leaves its span at 0, and
                         // indexGroup does not move.
-                        totalNumRowSpandGroup = result - indexGroup + 1;
+                        totalNumRowSpanGroup = result - indexGroup + 1;
                         // The time span is recomputed on every device row, so it ends up covering
                         // all groups of this period. For example, a period starting at row 0 whose
                         // last device lands on row 5 gets a span of 6.
-                        totalNumRowSpandTime = result - indexTime + 1;
+                        totalNumRowSpanTime = result - indexTime + 1;
                     }
 
-                    RowSpandGroupOfPowerGridView(indexGroup, totalNumRowSpandGroup);
-                    indexGroup += totalNumRowSpandGroup;
+                    RowSpanGroupOfPowerGridView(indexGroup, totalNumRowSpanGroup);
+                    indexGroup += totalNumRowSpanGroup;
                 }
 
-                RowSpanTimeOfPowerGridView(indexTime, totalNumRowSpandTime);
-                indexTime += totalNumRowSpandTime;
+                RowSpanTimeOfPowerGridView(indexTime, totalNumRowSpanTime);
+                indexTime += totalNumRowSpanTime;
             }
         }
 
-        private void RowSpanTimeOfPowerGridView(int index, int rowSpand)
+        private void RowSpanTimeOfPowerGridView(int index, int rowSpan)
         {
             // Only the spanned cell type can merge. Columns 0 to 4 are created as spanned columns
             // in AddColumnPowerGridView.
             if (dgrvPower[0, index] is DataGridViewTextBoxSpannedCell spanStartTime)
-                spanStartTime.RowSpan = rowSpand;
+                spanStartTime.RowSpan = rowSpan;
 
             if (dgrvPower[1, index] is DataGridViewTextBoxSpannedCell spanEndTime)
-                spanEndTime.RowSpan = rowSpand;
+                spanEndTime.RowSpan = rowSpan;
         }
 
-        private void RowSpandGroupOfPowerGridView(int index, int rowSpand)
+        private void RowSpanGroupOfPowerGridView(int index, int rowSpan)
         {
             if (dgrvPower[2, index] is DataGridViewTextBoxSpannedCell spanName)
-                spanName.RowSpan = rowSpand;
+                spanName.RowSpan = rowSpan;
 
             if (dgrvPower[3, index] is DataGridViewTextBoxSpannedCell spanEnergy)
-                spanEnergy.RowSpan = rowSpand;
+                spanEnergy.RowSpan = rowSpan;
 
             if (dgrvPower[4, index] is DataGridViewTextBoxSpannedCell spanPrice)
-                spanPrice.RowSpan = rowSpand;
+                spanPrice.RowSpan = rowSpan;
         }
 
         /// <summary>
@@ -564,38 +564,38 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
 
         private void UpdateChart(ReportData reportData)
         {
-            foreach (var power in reportData.TimeDataCollection)
+            foreach (var timeData in reportData.TimeDataCollection)
             {
                 // A period whose StartTime does not parse in this format is left off both charts,
                 // but it still appears in the device grid.
-                if (power.StartTime.GetDateTime(out DateTime time, "yyyy-MM-dd HH:mm:ss"))
+                if (timeData.StartTime.GetDateTime(out DateTime time, "yyyy-MM-dd HH:mm:ss"))
                 {
                     // The X values are stored as OLE Automation dates to match the DateTime
                     // XValueType of the series.
                     double date = time.ToOADate();
 
-                    foreach (var data in power.GroupDataCollection)
+                    foreach (var groupData in timeData.GroupDataCollection)
                     {
-                        string groupName = data.GroupName;
-                        double groupEnergy = data.TotalEnergy;
-                        double groupPrice = data.TotalPrice;
+                        string groupName = groupData.GroupName;
+                        double groupEnergy = groupData.TotalEnergy;
+                        double groupPrice = groupData.TotalPrice;
 
                         // Add Energy series point
                         int idxEnergy = chartEnergy.Series[groupName].Points.AddXY(date, groupEnergy);
-                        chartEnergy.Series[groupName].Points[idxEnergy].ToolTip = string.Format("Name: {0}\nTime: {1}\nValue: {2} {3}", groupName, power.StartTime, groupEnergy, EnergyUnit);
+                        chartEnergy.Series[groupName].Points[idxEnergy].ToolTip = string.Format("Name: {0}\nTime: {1}\nValue: {2} {3}", groupName, timeData.StartTime, groupEnergy, EnergyUnit);
 
                         // Add Price series point
                         int idxPrice = chartPrice.Series[groupName].Points.AddXY(date, groupPrice);
-                        chartPrice.Series[groupName].Points[idxPrice].ToolTip = string.Format("Name: {0}\nTime: {1}\nValue: {2} {3}", groupName, power.StartTime, groupPrice, PriceUnit);
+                        chartPrice.Series[groupName].Points[idxPrice].ToolTip = string.Format("Name: {0}\nTime: {1}\nValue: {2} {3}", groupName, timeData.StartTime, groupPrice, PriceUnit);
                     }
 
-                    double totalEnergy = power.TotalEnergy;
-                    double totalPrice = power.TotalPrice;
+                    double totalEnergy = timeData.TotalEnergy;
+                    double totalPrice = timeData.TotalPrice;
 
                     // General Energy
                     int indexEnergy = chartEnergy.Series["(Total)"].Points.AddXY(date, totalEnergy);
                     DataPoint pointEnergy = chartEnergy.Series["(Total)"].Points[indexEnergy];
-                    pointEnergy.ToolTip = string.Format("Total\nTime: {0}\nValue: {1} {2}", power.StartTime, totalEnergy, EnergyUnit);
+                    pointEnergy.ToolTip = string.Format("Total\nTime: {0}\nValue: {1} {2}", timeData.StartTime, totalEnergy, EnergyUnit);
                     pointEnergy.MarkerColor = Color.Lime;
                     pointEnergy.MarkerSize = 5;
                     pointEnergy.MarkerStyle = MarkerStyle.Circle;
@@ -603,7 +603,7 @@ namespace QUADANIX.iEnergyTools.Power.Reporter
                     // General Price
                     int indexPrice = chartPrice.Series["(Total)"].Points.AddXY(date, totalPrice);
                     DataPoint pointPrice = chartPrice.Series["(Total)"].Points[indexPrice];
-                    pointPrice.ToolTip = string.Format("Total\nTime: {0}\nValue: {1} {2}", power.StartTime, totalPrice, PriceUnit);
+                    pointPrice.ToolTip = string.Format("Total\nTime: {0}\nValue: {1} {2}", timeData.StartTime, totalPrice, PriceUnit);
                     pointPrice.MarkerColor = Color.Lime;
                     pointPrice.MarkerSize = 5;
                     pointPrice.MarkerStyle = MarkerStyle.Circle;
