@@ -28,7 +28,7 @@ namespace Demo.Tests.PowerTools
         public void ReportControllerIntegratesIntervalsAndGroupsThemByLevelAndPeriod()
         {
             var monday = new DateTime(2026, 12, 14);
-            var controller = new EnegyReportController<DateTime>(0.001, 2)
+            var controller = new EnergyReportController<DateTime>(0.001, 2)
             {
                 EnergyCalculateRule = new EnergyTrapezoidRule(),
                 PriceCalculateRule = new ThreeUnitPriceCalculateRule(new System.Collections.Generic.Dictionary<TimeLevel, double> { { TimeLevel.Low, 1 }, { TimeLevel.Medium, 2 }, { TimeLevel.High, 3 } }),

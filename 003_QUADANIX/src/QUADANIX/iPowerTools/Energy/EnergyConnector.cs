@@ -28,8 +28,8 @@ namespace QUADANIX.iPowerTools.Energy
                     string.Format("Server={0};Uid={1};Pwd={2};",
                         databaseSettings.ServerName, databaseSettings.UserID, databaseSettings.Password);
                 // The database name is inserted into the SQL text unquoted and unescaped.
-                var createDatabasSql = "create database if not exists " + databaseSettings.DatabaseName;
-                var r = dataAccess.ExecuteNonQuery(createDatabasSql);
+                var createDatabaseSql = "create database if not exists " + databaseSettings.DatabaseName;
+                var r = dataAccess.ExecuteNonQuery(createDatabaseSql);
                 // A non-negative row count counts as success; "if not exists" may affect 0 rows.
                 return (r >= 0);
             }

@@ -74,13 +74,13 @@ namespace QUADANIX.iPowerTools.Energy
             if (EnergySettings.PowerTag == null) return;
             if (currentEnergyTag == null) return;
 
-            Double.TryParse(currentEnergyTag.Value, out Double pValue);
+            double.TryParse(currentEnergyTag.Value, out double energy);
             
             // The history list is built before the updates start, so event handlers never see it
             // unset.
             Deserialization();
             
-            var energyData = new EnergyData(EnergySettings, pValue);
+            var energyData = new EnergyData(EnergySettings, energy);
             energyData.EnergyReset += (sender, e) => ResetValue(e);
             energyData.EnergyTagValueChanged += (sender, e) => UpdateValue(e);
             energyData.StartUpdate();
@@ -118,18 +118,18 @@ namespace QUADANIX.iPowerTools.Energy
             // The property holds tag names joined by '|'. Split always returns at least one
             // element, so the n == 0 check never returns and the list always exists; an empty
             // string gives an empty list.
-            var vs = LastEnergyTagNameCollection.Split('|');
-            var n = vs.Length;
+            var tagNames = LastEnergyTagNameCollection.Split('|');
+            var n = tagNames.Length;
             if (n == 0) return;
 
             lastEnergyCalculatorItems = new List<LastEnergyCalculatorItem>();
             for (var i = 0; i < n; ++i)
             {
-                var tagName = vs[i];
+                var tagName = tagNames[i];
                 // Empty names and names the driver cannot resolve are skipped, so history
                 // positions follow only the tags that were found.
                 if (string.IsNullOrEmpty(tagName)) continue;
-                var tag = driver.GetTagByName(vs[i]);
+                var tag = driver.GetTagByName(tagName);
                 if (tag == null) continue;
                 lastEnergyCalculatorItems.Add(new LastEnergyCalculatorItem(tag));
             }

@@ -85,9 +85,9 @@ namespace QUADANIX.iPowerTools.Energy
             connector = new EnergyConnector(DatabaseLog);
 			
             // A missing tag or unparsable text leaves the start value at 0.
-            Double.TryParse(energyTag?.Value, out Double pValue);
+            double.TryParse(energyTag?.Value, out double energy);
 
-            var energyData = new EnergyData(EnergySettings, pValue);
+            var energyData = new EnergyData(EnergySettings, energy);
             energyData.EnergyReset += (sender, e) => Log(e);
             // Only the EnergyReset event is handled here, so this component writes no tag values.
             energyData.StartUpdate();
@@ -104,13 +104,12 @@ namespace QUADANIX.iPowerTools.Energy
 
             // The row is keyed by the old period's start time, and the energy is rounded to
             // DecimalPlaces, e.g. 12.34567 with 3 places gives 12.346.
-            EnergyPoint p = new EnergyPoint()
+            connector.Update(new EnergyPoint()
             {
                 StartTime = e.OldStartTime,
                 Name = EnergyName,
                 Energy = Math.Round(e.OldValue, DecimalPlaces)
-            };
-            connector.Update(p);
+            });
         }
 
         protected override void Dispose(bool disposing)

@@ -10,13 +10,13 @@ namespace QUADANIX.iPowerTools.Extensions
         /// </summary>
         public static Common.TimeLevel GetTimeLevel(this DateTime dateTime)
         {
-            DayOfWeek week = dateTime.DayOfWeek;
+            DayOfWeek dayOfWeek = dateTime.DayOfWeek;
             var date = dateTime.Date;
             if (dateTime < date.Add(new TimeSpan(4, 0, 0)))
                 return Common.TimeLevel.Low;
             else if (dateTime >= date.Add(new TimeSpan(22, 0, 0)))
                 return Common.TimeLevel.Low;
-            else if (week == DayOfWeek.Sunday)
+            else if (dayOfWeek == DayOfWeek.Sunday)
                 return Common.TimeLevel.Medium;
             else if (dateTime >= date.Add(new TimeSpan(9, 30, 0)) && dateTime < date.Add(new TimeSpan(11, 30, 0)))
                 return Common.TimeLevel.High;

@@ -23,11 +23,7 @@ namespace QUADANIX.iPowerTools.Power
             // AutoReset is off, so each cycle runs once and Log restarts the timer; cycles never
             // overlap.
             tmrPowerLog = new Timer { AutoReset = false };
-            tmrPowerLog.Elapsed += (sender, e) =>
-            {
-                var powerPointCollection = GetPowerPointCollection();
-                Log(powerPointCollection);
-            };
+            tmrPowerLog.Elapsed += (sender, e) => Log(GetPowerPointCollection());
         }
 
         /// <summary>
@@ -77,15 +73,13 @@ namespace QUADANIX.iPowerTools.Power
         /// </summary>
         private IEnumerable<PowerPoint> GetPowerPointCollection()
         {
-            var enablePowerPoints = powerLoggerItems.Select(item =>
+            return powerLoggerItems.Select(item =>
             {
-                string name = item.Alias;
                 var powerTag = item.PowerTag;
                 // A reading counts only if it parses as a number and the tag status is "Good".
                 bool status = double.TryParse(powerTag.Value, out var value) && powerTag.Status == "Good";
-                return new PowerPoint { Name = name, TimeStamp = DateTime.Now, Value = value, Status = status };
+                return new PowerPoint { Name = item.Alias, TimeStamp = DateTime.Now, Value = value, Status = status };
             }).Where(powerPoint => powerPoint.Status);
-            return enablePowerPoints;
         }
     }
 }

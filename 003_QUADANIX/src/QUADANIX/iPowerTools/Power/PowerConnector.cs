@@ -125,8 +125,7 @@ namespace QUADANIX.iPowerTools.Power
                 query.Append(
                     " on duplicate key update `value` = values(`value`), `status` = values(`status`);");
 
-                string commandText = query.ToString();
-                return dataAccess.ExecuteNonQuery(commandText) >= 0;
+                return dataAccess.ExecuteNonQuery(query.ToString()) >= 0;
             }
             catch (Exception ex)
             {

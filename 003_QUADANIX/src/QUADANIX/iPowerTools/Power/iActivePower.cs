@@ -90,11 +90,11 @@ namespace QUADANIX.iPowerTools.Power
         {
             // Parsing uses the current culture; any unparsable input skips the update and leaves
             // the previous output.
-            if (!double.TryParse(voltageTag.Value, out var v) || !double.TryParse(currentTag.Value, out var i) || !double.TryParse(powerFactorTag.Value, out var p)) return;
+            if (!double.TryParse(voltageTag.Value, out var voltage) || !double.TryParse(currentTag.Value, out var current) || !double.TryParse(powerFactorTag.Value, out var powerFactor)) return;
             // A power factor outside 0 to 1 is treated as invalid and not written.
-            if (p < 0 || p > 1) return;
+            if (powerFactor < 0 || powerFactor > 1) return;
             // Example: 230 V × 10 A × 0.9 = 2070.
-            double result = v * i * p;
+            double result = voltage * current * powerFactor;
             // With DecimalPlaces 1 the value 2070 is written as "2,070.0" under a culture that
             // groups with commas, since N adds group separators.
             activePowerTag.ASynWrite(result.ToString($"N{DecimalPlaces}"));

@@ -70,8 +70,7 @@ namespace QUADANIX.iPowerTools.Common.Element
             if (powerPoint.TimeStamp > EndTime) Reset();
 
             powerPointCollection.Add(powerPoint);
-            PowerPoint[] array = powerPointCollection.Get();
-            double energy = calculateRule.CalculateEnergy(array);
+            double energy = calculateRule.CalculateEnergy(powerPointCollection.Get());
 
             // A zero result means no usable segment yet (first point or a bad reading), so no
             // change event is raised.

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Dynamic;
-using System.Xml.Serialization;
 
 namespace QUADANIX.iPowerTools.Common.Element
 {

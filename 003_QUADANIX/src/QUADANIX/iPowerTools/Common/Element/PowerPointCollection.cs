@@ -26,16 +26,13 @@ namespace QUADANIX.iPowerTools.Common.Element
         {
             lock (keyLock)
             {
-                int count = powerPointCollection.Count;
                 // A loop rather than a single removal also trims any excess left behind after a
                 // Reset.
-                while (count >= maxPowerPoint)
+                while (powerPointCollection.Count >= maxPowerPoint)
                 {
                     // Min uses CompareTo, so the earliest timestamp is evicted even if points
                     // arrived out of order.
-                    PowerPoint minPowerPoint = powerPointCollection.Min();
-                    powerPointCollection.Remove(minPowerPoint);
-                    count = powerPointCollection.Count;
+                    powerPointCollection.Remove(powerPointCollection.Min());
                 }
 
                 powerPointCollection.Add(powerPoint);
@@ -57,13 +54,12 @@ namespace QUADANIX.iPowerTools.Common.Element
         {
             lock (keyLock)
             {
-                int count = powerPointCollection.Count;
-                if (count == 0) return;
+                if (powerPointCollection.Count == 0) return;
                 // Keeps only the newest reading as the starting point for the next period; an
                 // empty buffer stays empty.
-                PowerPoint maxPowerPoint = powerPointCollection.Max();
+                PowerPoint lastPowerPoint = powerPointCollection.Max();
                 powerPointCollection.Clear();
-                powerPointCollection.Add(maxPowerPoint);
+                powerPointCollection.Add(lastPowerPoint);
             }
         }
     }

@@ -23,9 +23,7 @@ namespace QUADANIX.iPowerTools.Common.Rules
             double energy = 0;
             for (int index = 0; index < count - 1; index++)
             {
-                PowerPoint theFirstpoint = powerPoints[index];
-                PowerPoint theLastPoint = powerPoints[index + 1];
-                energy += CalculateEnergy(theFirstpoint, theLastPoint);
+                energy += CalculateEnergy(powerPoints[index], powerPoints[index + 1]);
             }
 
             return energy;

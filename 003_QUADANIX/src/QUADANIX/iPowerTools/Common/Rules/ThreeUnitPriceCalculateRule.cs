@@ -1,5 +1,4 @@
 using System;
-using System.Dynamic;
 using System.Collections.Generic;
 using QUADANIX.iPowerTools.Extensions;
 using QUADANIX.iPowerTools.Common.Element;
@@ -40,9 +39,7 @@ namespace QUADANIX.iPowerTools.Common.Rules
             // interval will subtract price.
             for (int index = 0; index < count - 1; index++)
             {
-                PowerPoint theFirstpoint = powerPoints[index];
-                PowerPoint theLastPoint = powerPoints[index + 1];
-                price += CalculatePrice(theFirstpoint, theLastPoint);
+                price += CalculatePrice(powerPoints[index], powerPoints[index + 1]);
             }
 
             return price;

@@ -29,10 +29,9 @@ namespace QUADANIX.iPowerTools.Report.Energy
 
         /// <summary>
         /// Assigned to the field, not the property, because the property setter touches
-        /// chartColumn, which does not exist until InitializeComponent runs. Parse throws if
-        /// EnergyUnit has no member named kWh.
+        /// chartColumn, which does not exist until InitializeComponent runs.
         /// </summary>
-        private EnergyUnit energyUnit = (EnergyUnit)(Enum.Parse(typeof (EnergyUnit), "kWh"));
+        private EnergyUnit energyUnit = EnergyUnit.kWh;
 
         private string priceUnit = "$";
         private double totalEnergy;
@@ -52,7 +51,7 @@ namespace QUADANIX.iPowerTools.Report.Energy
 
         private PowerPointConnector powerPointConnector;
 
-        private EnegyReportController<DateTime> controller;
+        private EnergyReportController<DateTime> controller;
 
         private ITag exportTag;
 
@@ -307,7 +306,7 @@ namespace QUADANIX.iPowerTools.Report.Energy
             // The factor is the ratio of the two enums' underlying numbers, e.g. underlying values
             // 1 and 1000 would give 0.001. PowerUnit, EnergyUnit and DecimalPlaces are read only
             // here, so changing them after Load does not change later results.
-            this.controller = new EnegyReportController<DateTime>(Convert.ToDouble(this.PowerUnit) /
+            this.controller = new EnergyReportController<DateTime>(Convert.ToDouble(this.PowerUnit) /
                 Convert.ToDouble(this.EnergyUnit), this.DecimalPlaces)
             {
                 EnergyCalculateRule = new iPowerTools.Common.Rules.EnergyTrapezoidRule()
@@ -364,7 +363,7 @@ namespace QUADANIX.iPowerTools.Report.Energy
 
             this.UpdateColumnChart();
 
-            this.UpdatePieChartEnergy();
+            this.UpdatePieCharts();
 
             this.UpdateDataTable();
         }
@@ -415,7 +414,7 @@ namespace QUADANIX.iPowerTools.Report.Energy
             this.chartColumn.ChartAreas[0].AxisY2.RoundAxisValues();
         }
 
-        private void UpdatePieChartEnergy()
+        private void UpdatePieCharts()
         {
             this.chartPieEnergy.Series[0].Points.Clear();
             this.chartPiePrice.Series[0].Points.Clear();

@@ -8,7 +8,7 @@ using QUADANIX.iPowerTools.Extensions;
 
 namespace QUADANIX.iPowerTools.Report.Energy
 {
-    public class EnegyReportController<T>
+    public class EnergyReportController<T>
     {
         private readonly double scale;
         private readonly int decimalPlaces;
@@ -16,7 +16,7 @@ namespace QUADANIX.iPowerTools.Report.Energy
         public IPriceCalculateRule<T> PriceCalculateRule { get; set; }
         public IEnumerable<PowerPoint> PowerPointCollection { get; set; }
 
-        public EnegyReportController(double scale, int decimalPlaces)
+        public EnergyReportController(double scale, int decimalPlaces)
         {
             this.scale = scale;
             this.decimalPlaces = decimalPlaces;
@@ -33,9 +33,8 @@ namespace QUADANIX.iPowerTools.Report.Energy
             PowerPoint prev = null;
             List<DataTimeLevel> dataTimeLevelCollection = new List<DataTimeLevel>();
 
-            foreach (var record in PowerPointCollection)
+            foreach (var current in PowerPointCollection)
             {
-                var current = record;
                 if (count >= 1)
                 {
                     // A missing rule contributes zero rather than failing.
